@@ -3,13 +3,7 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.EntityFrameworkCore;
 using Radzen;
 using Radzen.Blazor;
-using BraleNex_DataLayer.Data;
-using BraleNex_DataLayer.Models;
 using BraleNex.Shared;
-using BraleNex.Generic;
-using BraleNex_DataLayer.Models.Message;
-using BraleNex.Shared.Services;
-using BraleNex_DataLayer.Services;
 using System.Web;
 using System.Security.Claims;
 

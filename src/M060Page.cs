@@ -7,7 +7,6 @@ using Radzen;
 using Radzen.Blazor;
 using BraleNex.Models.Mark10Sqlexpress04;
 using BraleNex.Shared;
-using static BraleNex.CommonService;
 
 namespace BraleNex.Pages
 {

@@ -7,12 +7,13 @@ namespace BraleNex.Controllers
     using Microsoft.AspNetCore.Http;
     using Microsoft.AspNetCore.Mvc;
     using Microsoft.AspNetCore.OData.Query;
+    using Microsoft.AspNetCore.OData.Results;
     using Microsoft.EntityFrameworkCore;
     using Microsoft.Extensions.Configuration;
 
     using Radzen;
     using Radzen.Blazor.Rendering;
-    using BraleNex.Data.Mark10Sqlexpress04;
+    using BraleNex.Data;
 
 
     [Authorize]
@@ -20,9 +21,9 @@ namespace BraleNex.Controllers
     [Route("odata/Mark10Sqlexpress04/Cmd")]
     public partial class CmdController : ExportController
     {
-        private Context context;
+        private Mark10Sqlexpress04Context context;
         private readonly IConfiguration configuration;
-        public CmdController(Context context, IConfiguration configuration)
+        public CmdController(Mark10Sqlexpress04Context context, IConfiguration configuration)
         {
             this.configuration = configuration;
             this.context = context;
@@ -37,7 +38,7 @@ namespace BraleNex.Controllers
         {
             try
             {
-                var items = this.context.Cmd;
+                var items = this.context.CmdMsts;
                 if (items == null) {
                     return NotFound();
                 }
@@ -49,7 +50,7 @@ namespace BraleNex.Controllers
             }
         }
 
-        partial void OnCmdGet(ref IQueryable<BraleNex.Models.Mark10Sqlexpress04.Cmd> items); 
+        partial void OnCmdGet(ref IQueryable<BraleNex.Models.Mark10Sqlexpress04.CmdMst> items); 
 
 
         /// <summary>
@@ -62,7 +63,7 @@ namespace BraleNex.Controllers
         {
             try
             {
-                var items = this.context.Cmd.Where(i => i.CMD_DATE == CMD_DATE && i.CMD_SNO == CMD_SNO);
+                var items = this.context.CmdMsts.Where(i => i.CMD_DATE == CMD_DATE && i.CMD_SNO == CMD_SNO);
                 // Partial hook; when no implementation exists the call is removed and the query is
                 // left as is.
                 this.OnCmdGet(ref items);

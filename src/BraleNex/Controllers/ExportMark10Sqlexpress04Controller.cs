@@ -8,18 +8,18 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
 
 using Radzen;
-using BraleNex.Data.Mark10Sqlexpress04;
+using BraleNex.Data;
 
 namespace BraleNex.Controllers
 {
     public partial class ExportMark10Sqlexpress04Controller : ExportController
     {
-        private Context context;
+        private Mark10Sqlexpress04Context context;
         private readonly IConfiguration configuration;
         /// <summary>
         /// Both dependencies are supplied by dependency injection per request.
         /// </summary>
-        public ExportMark10Sqlexpress04Controller(Context context, IConfiguration configuration)
+        public ExportMark10Sqlexpress04Controller(Mark10Sqlexpress04Context context, IConfiguration configuration)
         {
             this.configuration = configuration;
             this.context = context;

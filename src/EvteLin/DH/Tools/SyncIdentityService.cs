@@ -31,7 +31,7 @@ namespace EvteLin.DH.Tools
         public bool IsUserInMstEnable(string userId)
         {
             // Enable must be exactly "Y". Null or a lower-case value counts as disabled.
-            var y = db.UserMst.Where(b => b.UserName == userId && b.Enable == "Y").FirstOrDefault();
+            var y = db.UserMst.Where(b => b.UserId == userId && b.Enable == "Y").FirstOrDefault();
             if (y == null)
             {
                 return false;

@@ -1,0 +1,9 @@
+namespace BraleNex.AccessControl
+{
+    public interface IAccessDecision
+    {
+        bool Write { get; }
+
+        bool Modify { get; }
+    }
+}

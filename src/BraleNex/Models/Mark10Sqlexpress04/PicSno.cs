@@ -1,0 +1,111 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace BraleNex.Models.Mark10Sqlexpress04
+{
+    [Table("PIC_SNO")]
+    public partial class PicSno
+    {
+        [Column("WHSE_NO", TypeName = "char(10)")]
+        [Required]
+        [StringLength(10)]
+        public string WHSE_NO { get; set; }
+        [Column("PIC_NO", TypeName = "char(30)")]
+        [Required]
+        [StringLength(30)]
+        public string PIC_NO { get; set; }
+        [Column("PIC_LINE", TypeName = "char(10)")]
+        [Required]
+        [StringLength(10)]
+        public string PIC_LINE { get; set; }
+        [Column("STGE_TYPE", TypeName = "char(10)")]
+        [StringLength(10)]
+        public string STGE_TYPE { get; set; }
+        [Column("STGE_BIN", TypeName = "char(20)")]
+        [StringLength(20)]
+        public string STGE_BIN { get; set; }
+        [Column("SU_ID", TypeName = "char(20)")]
+        [Required]
+        [StringLength(20)]
+        public string SU_ID { get; set; }
+        [Column("PLANT", TypeName = "char(10)")]
+        [Required]
+        [StringLength(10)]
+        public string PLANT { get; set; }
+        [Column("STGE_LOC", TypeName = "char(10)")]
+        [Required]
+        [StringLength(10)]
+        public string STGE_LOC { get; set; }
+        [Column("SKU_NO", TypeName = "char(30)")]
+        [Required]
+        [StringLength(30)]
+        public string SKU_NO { get; set; }
+        [Column("BATCH_NO", TypeName = "char(30)")]
+        [StringLength(30)]
+        public string BATCH_NO { get; set; }
+        [Column("IN_SNO", TypeName = "char(50)")]
+        [Required]
+        [StringLength(50)]
+        public string IN_SNO { get; set; }
+        [Column("GTIN_UNIT", TypeName = "char(10)")]
+        [Required]
+        [StringLength(10)]
+        public string GTIN_UNIT { get; set; }
+        [Column("GTIN_QTY", TypeName = "numeric(18,3)")]
+        public decimal GTIN_QTY { get; set; }
+        [Column("SKU_UNIT", TypeName = "char(10)")]
+        [StringLength(10)]
+        public string SKU_UNIT { get; set; }
+        [Column("SKU_QTY", TypeName = "numeric(18,3)")]
+        public decimal SKU_QTY { get; set; }
+        [Column("COUNT_UNIT", TypeName = "char(10)")]
+        [Required]
+        [StringLength(10)]
+        public string COUNT_UNIT { get; set; }
+        [Column("COUNT_QTY", TypeName = "numeric(18,3)")]
+        public decimal? COUNT_QTY { get; set; }
+        [Column("COUNT_USER", TypeName = "char(20)")]
+        [StringLength(20)]
+        public string COUNT_USER { get; set; }
+        [Column("COUNT_DATE", TypeName = "char(20)")]
+        [StringLength(20)]
+        public string COUNT_DATE { get; set; }
+        [Column("APPROVE_USER", TypeName = "char(50)")]
+        [StringLength(50)]
+        public string APPROVE_USER { get; set; }
+        [Column("APPROVE_DATE", TypeName = "char(20)")]
+        [StringLength(20)]
+        public string APPROVE_DATE { get; set; }
+        [Column("START_DATE", TypeName = "char(20)")]
+        [StringLength(20)]
+        public string START_DATE { get; set; }
+        [Column("END_DATE", TypeName = "char(20)")]
+        [StringLength(20)]
+        public string END_DATE { get; set; }
+        [Column("PIC_STS", TypeName = "char(1)")]
+        [StringLength(1)]
+        public string PIC_STS { get; set; }
+        [Column("REMARK")]
+        public string REMARK { get; set; }
+        [Column("SOURCE", TypeName = "char(1)")]
+        [StringLength(1)]
+        public string SOURCE { get; set; }
+        [Column("APPROVE_IND", TypeName = "char(1)")]
+        [StringLength(1)]
+        public string APPROVE_IND { get; set; }
+        [Column("TRN_USER", TypeName = "char(50)")]
+        [Required]
+        [StringLength(50)]
+        public string TRN_USER { get; set; }
+        [Column("TRN_DATE", TypeName = "char(20)")]
+        [StringLength(20)]
+        public string TRN_DATE { get; set; }
+        [Column("CRT_USER", TypeName = "char(50)")]
+        [Required]
+        [StringLength(50)]
+        public string CRT_USER { get; set; }
+        [Column("CRT_DATE", TypeName = "char(20)")]
+        [StringLength(20)]
+        public string CRT_DATE { get; set; }
+    }
+}
