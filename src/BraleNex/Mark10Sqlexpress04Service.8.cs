@@ -57,6 +57,25 @@ namespace BraleNex
         }
 
         /// <summary>
+        /// Inserts a new row; a row that fails to save is let go again, so the shared context
+        /// does not retry it on a later save.
+        /// </summary>
+        private T CreateItem<T>(T item) where T : class
+        {
+            Context.Add(item);
+            try
+            {
+                Context.SaveChanges();
+            }
+            catch
+            {
+                Context.Entry(item).State = EntityState.Detached;
+                throw;
+            }
+            return item;
+        }
+
+        /// <summary>
         /// Sends the browser to an export URL of ExportMark10Sqlexpress04Controller, which answers
         /// with the file.
         /// </summary>
