@@ -26,7 +26,8 @@ namespace BraleNex.Pages
                 {
                     // Close runs only after the insert succeeds, so a failed save leaves the page
                     // open and shows the error instead.
-                    await DbContext.CreateAsync(equmplccmdhi);
+                    equmplccmdhi.LogDT = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
+                    await Mark10Sqlexpress04.CreateEquMplcCmdHi(equmplccmdhi);
                     DialogService.Close(true);
                 }
             } catch (System.Exception ex) {

@@ -12,7 +12,6 @@ using Radzen.Blazor;
 using Microsoft.Extensions.Configuration;
 using Microsoft.AspNetCore.Authorization;
 using BraleNex.Models.Mark10Sqlexpress04;
-using BraleNex.Security;
 
 namespace BraleNex.Pages
 {

@@ -94,7 +94,7 @@ namespace BraleNex.Pages
         protected async Task Load()
         {
             // STN_NO is an object parameter and is formatted as text for the lookup.
-            stnmst = await Mark10Sqlexpress04.GetStnMstByStnNo(STN_NO: $"{STN_NO}");
+            stnmst = await Mark10Sqlexpress04.GetStnMstByStnNo(stnNo: $"{STN_NO}");
         }
 
         protected async System.Threading.Tasks.Task Form0Submit(BraleNex.Models.Mark10Sqlexpress04.StnMst args)
@@ -103,7 +103,7 @@ namespace BraleNex.Pages
             {
                  // The bound stnmst field is saved rather than args; on failure the dialog stays
                  // open and only a notification is shown.
-                 var result = await Mark10Sqlexpress04.UpdateStnMst(STN_NO: $"{STN_NO}", stnmst);
+                 var result = await Mark10Sqlexpress04.UpdateStnMst(stnNo: $"{STN_NO}", stnmst);
                  DialogService.Close(stnmst);
             }
             catch (System.Exception)
