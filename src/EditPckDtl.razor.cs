@@ -9,7 +9,6 @@ using Microsoft.Extensions.Localization;
 using Microsoft.JSInterop;
 using Radzen;
 using Radzen.Blazor;
-using BraleNex.Data.Mark10Sqlexpress04;
 using BraleNex.Models.Mark10Sqlexpress04;
 
 namespace BraleNex.Pages
@@ -35,7 +34,7 @@ namespace BraleNex.Pages
         protected NotificationService NotificationService { get; set; }
 
         [Inject]
-        protected BraleNexMark10Sqlexpress04Service Mark10Sqlexpress04Service { get; set; }
+        protected Mark10Sqlexpress04Service Mark10Sqlexpress04Service { get; set; }
 
         [Inject]
         protected IStringLocalizer<EditPckDtl> L { get; set; }
@@ -50,9 +49,9 @@ namespace BraleNex.Pages
         public string PCK_LINE { get; set; }
         protected override async Task OnInitializedAsync()
         {
-            // The filter matches all three route values, so only one line is loaded. If nothing
+            // The lookup matches all three route values, so only one line is loaded. If nothing
             // matches, pckdtl stays null and the form is hidden.
-            pckdtl = await Mark10Sqlexpress04Service.GetPckDtlByWHSENOPCKNOPCKLINE(new Query { Filter = $@"i => i.WHSE_NO == @0 && i.PCK_NO == @1 && i.PCK_LINE == @2", FilterParameters = new object[] { WHSE_NO, PCK_NO, PCK_LINE },Expand = "PCKLN_FLOW_ST_PUT_CTNLB_PRNLB,PCKLN_FLOW_ST_LOADLB_DOCLB" });
+            pckdtl = await Mark10Sqlexpress04Service.GetPckDtlByWhseNoAndPckNoAndPckLine(WHSE_NO, PCK_NO, PCK_LINE);
         }
         protected bool errorVisible;
         protected Models.Mark10Sqlexpress04.PckDtl pckdtl;
@@ -69,9 +68,10 @@ namespace BraleNex.Pages
             }
             catch (System.Exception ex)
             {
-                // Any failure keeps the dialog open and only raises errorVisible; the exception
-                // itself is not shown or logged.
+                // Any failure keeps the dialog open, raises errorVisible and shows a notification;
+                // the exception itself is not logged.
                 errorVisible = true;
+                NotificationService.Notify(new NotificationMessage { Severity = NotificationSeverity.Error, Summary = $"Error", Detail = $"Unable to update PckDtl" });
             }
         }
 

@@ -18,8 +18,6 @@ using Radzen.Blazor;
 using BraleNex.Models.Mark10Sqlexpress04;
 using BraleNex;
 using BraleNex.Shared;
-using BraleNex.Data.Contexts.Mark10Sqlexpress04;
-using BraleNex.Services.Mark10Sqlexpress04;
 
 
 namespace BraleNex.Pages

@@ -1,8 +1,4 @@
-using BraleNex.Data.Mark10Sqlexpress04;
-using BraleNex.Data.Mark10Sqlexpress04Service;
-using BraleNex.Data.SqliteStudyService;
 using BraleNex.Models.Mark10Sqlexpress04;
-using BraleNex.Models.SqliteStudy;
 using BraleNex.Shared;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Components;

@@ -1,0 +1,73 @@
+using System;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Authorization;
+using Microsoft.AspNetCore.Components.Web;
+using Radzen;
+using BraleNex.Models.Mark10Sqlexpress04;
+
+namespace BraleNex.Pages
+{
+    public class EditPckMstComponent : ComponentBase
+    {
+        [Inject]
+        protected NavigationManager UriHelper { get; set; }
+
+        [Inject]
+        protected DialogService DialogService { get; set; }
+
+        [Inject]
+        protected NotificationService NotificationService { get; set; }
+
+        [Inject]
+        protected SecurityService Security { get; set; }
+
+        [Inject]
+        protected AuthenticationStateProvider AuthenticationStateProvider { get; set; }
+
+        [Inject]
+        protected Mark10Sqlexpress04Service Mark10Sqlexpress04 { get; set; }
+
+        [Parameter]
+        public string WHSE_NO { get; set; }
+
+        [Parameter]
+        public string PCK_NO { get; set; }
+
+        protected PckMst pckmst;
+
+        protected override async Task OnInitializedAsync()
+        {
+            await Security.InitializeAsync(AuthenticationStateProvider);
+            if (!Security.IsAuthenticated())
+            {
+                UriHelper.NavigateTo("Login", true);
+            }
+            else
+                await Load();
+        }
+
+        protected async Task Load()
+        {
+            pckmst = await Mark10Sqlexpress04.GetPckMstByWhseNoAndPckNo(WHSE_NO, PCK_NO);
+        }
+
+        protected async Task Form0Submit(PckMst args)
+        {
+            try
+            {
+                var result = await Mark10Sqlexpress04.UpdatePckMst(WHSE_NO, PCK_NO, pckmst);
+                DialogService.Close(pckmst);
+            }
+            catch (Exception)
+            {
+                NotificationService.Notify(new NotificationMessage { Severity = NotificationSeverity.Error, Summary = $"Error", Detail = $"Unable to update PckMst" });
+            }
+        }
+
+        protected async Task Button2Click(MouseEventArgs args)
+        {
+            DialogService.Close(null);
+        }
+    }
+}
