@@ -77,6 +77,16 @@ public class AddLocDtl : AddLocDtlComponent
         builder.AddMarkupContent(27, RowSeparator);
         RenderTextRow(builder, 28, "SKU_NO", 30, true, locdtl.SKU_NO, value => locdtl.SKU_NO = value, () => locdtl.SKU_NO);
         builder.AddMarkupContent(29, RowSeparator);
+        RenderTextRow(builder, 66, "BATCH_NO", 30, false, locdtl.BATCH_NO, value => locdtl.BATCH_NO = value, () => locdtl.BATCH_NO);
+        builder.AddMarkupContent(67, RowSeparator);
+        RenderTextRow(builder, 68, "STK_CAT", 10, false, locdtl.STK_CAT, value => locdtl.STK_CAT = value, () => locdtl.STK_CAT);
+        builder.AddMarkupContent(69, RowSeparator);
+        RenderTextRow(builder, 70, "STK_SPECIAL_IND", 1, false, locdtl.STK_SPECIAL_IND, value => locdtl.STK_SPECIAL_IND = value, () => locdtl.STK_SPECIAL_IND);
+        builder.AddMarkupContent(71, RowSeparator);
+        RenderTextRow(builder, 72, "STK_SPECIAL_NO", 30, false, locdtl.STK_SPECIAL_NO, value => locdtl.STK_SPECIAL_NO = value, () => locdtl.STK_SPECIAL_NO);
+        builder.AddMarkupContent(73, RowSeparator);
+        RenderTextRow(builder, 74, "GTIN_UNIT", 10, false, locdtl.GTIN_UNIT, value => locdtl.GTIN_UNIT = value, () => locdtl.GTIN_UNIT);
+        builder.AddMarkupContent(75, RowSeparator);
         RenderNumericRow<decimal>(builder, 30, "GTIN_QTY", locdtl.GTIN_QTY, value => locdtl.GTIN_QTY = value, () => locdtl.GTIN_QTY);
         builder.AddMarkupContent(31, RowSeparator);
         RenderTextRow(builder, 32, "SKU_UNIT", 10, true, locdtl.SKU_UNIT, value => locdtl.SKU_UNIT = value, () => locdtl.SKU_UNIT);

@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 
 namespace BraleNex.Pages
 {
-    public partial class EditLocDtlComponent : Radzen.ComponentBase
+    public partial class EditLocDtlComponent : ComponentBase
     {
         [Parameter]
         public string WHSE_NO { get; set; }
@@ -73,7 +73,7 @@ namespace BraleNex.Pages
 
             // The ten route values together form the lookup key; the form's Visible flag depends
             // on this result being non-null.
-            locdtl = await Mark10Sqlexpress04Service.GetLocDtlByKey(WHSE_NO, SU_ID, PLANT, STGE_LOC, SKU_NO, BATCH_NO, STK_CAT, STK_SPECIAL_IND, STK_SPECIAL_NO, GTIN_UNIT);
+            locdtl = await Mark10Sqlexpress04Service.GetLocDtlByWhseNoAndSuIdAndPlantAndStgeLocAndSkuNoAndBatchNoAndStkCatAndStkSpecialIndAndStkSpecialNoAndGtinUnit(WHSE_NO, SU_ID, PLANT, STGE_LOC, SKU_NO, BATCH_NO, STK_CAT, STK_SPECIAL_IND, STK_SPECIAL_NO, GTIN_UNIT);
         }
         /// <summary>
         /// args is unused; the bound locdtl instance already carries the edits and is what gets

@@ -42,14 +42,14 @@ namespace BraleNex.Pages
                 // Tab captions are fixed English strings and are not localized like the title.
                 __builder2.AddAttribute(10, "Text", "Lane 1");
                 __builder2.AddAttribute(11, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
-                    __builder3.OpenComponent<BraleNex.Pages.Q100RowComp>(12);
+                    __builder3.OpenComponent<BraleNex.Pages.Q100Row>(12);
                     // ROW_NUM is passed as an Int32; the TypeCheck breaks the build if the
                     // literal's type changes.
                     __builder3.AddAttribute(13, "ROW_NUM", (object) Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Int32>(1));
                     __builder3.CloseComponent();
                     // Two br tags separate the two rows' grids within a lane.
                     __builder3.AddMarkupContent(14, "\r\n                    <br><br>\r\n                    ");
-                    __builder3.OpenComponent<BraleNex.Pages.Q100RowComp>(15);
+                    __builder3.OpenComponent<BraleNex.Pages.Q100Row>(15);
                     __builder3.AddAttribute(16, "ROW_NUM", (object) Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Int32>(2));
                     __builder3.CloseComponent();
                 }
@@ -61,12 +61,12 @@ namespace BraleNex.Pages
                 __builder2.OpenComponent<Radzen.Blazor.RadzenTabsItem>(18);
                 __builder2.AddAttribute(19, "Text", "Lane 2");
                 __builder2.AddAttribute(20, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
-                    __builder3.OpenComponent<BraleNex.Pages.Q100RowComp>(21);
+                    __builder3.OpenComponent<BraleNex.Pages.Q100Row>(21);
                     // ROW_NUM is the absolute rack row, not the position within the tab.
                     __builder3.AddAttribute(22, "ROW_NUM", (object) Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Int32>(3));
                     __builder3.CloseComponent();
                     __builder3.AddMarkupContent(23, "\r\n                    <br><br>\r\n                    ");
-                    __builder3.OpenComponent<BraleNex.Pages.Q100RowComp>(24);
+                    __builder3.OpenComponent<BraleNex.Pages.Q100Row>(24);
                     __builder3.AddAttribute(25, "ROW_NUM", (object) Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Int32>(4));
                     __builder3.CloseComponent();
                 }
@@ -76,11 +76,11 @@ namespace BraleNex.Pages
                 __builder2.OpenComponent<Radzen.Blazor.RadzenTabsItem>(27);
                 __builder2.AddAttribute(28, "Text", "Lane 3");
                 __builder2.AddAttribute(29, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
-                    __builder3.OpenComponent<BraleNex.Pages.Q100RowComp>(30);
+                    __builder3.OpenComponent<BraleNex.Pages.Q100Row>(30);
                     __builder3.AddAttribute(31, "ROW_NUM", (object) Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Int32>(5));
                     __builder3.CloseComponent();
                     __builder3.AddMarkupContent(32, "\r\n                    <br><br>\r\n                    ");
-                    __builder3.OpenComponent<BraleNex.Pages.Q100RowComp>(33);
+                    __builder3.OpenComponent<BraleNex.Pages.Q100Row>(33);
                     __builder3.AddAttribute(34, "ROW_NUM", (object) Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Int32>(6));
                     __builder3.CloseComponent();
                 }
@@ -91,11 +91,11 @@ namespace BraleNex.Pages
                 // The last lane ends at row 8, so rows above 8 appear on no tab.
                 __builder2.AddAttribute(37, "Text", "Lane 4");
                 __builder2.AddAttribute(38, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
-                    __builder3.OpenComponent<BraleNex.Pages.Q100RowComp>(39);
+                    __builder3.OpenComponent<BraleNex.Pages.Q100Row>(39);
                     __builder3.AddAttribute(40, "ROW_NUM", (object) Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Int32>(7));
                     __builder3.CloseComponent();
                     __builder3.AddMarkupContent(41, "\r\n                    <br><br>\r\n                    ");
-                    __builder3.OpenComponent<BraleNex.Pages.Q100RowComp>(42);
+                    __builder3.OpenComponent<BraleNex.Pages.Q100Row>(42);
                     __builder3.AddAttribute(43, "ROW_NUM", (object) Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Int32>(8));
                     __builder3.CloseComponent();
                 }

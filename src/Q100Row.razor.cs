@@ -74,7 +74,7 @@ namespace BraleNex.Pages
             var decLvl = Convert.ToDecimal(lvl);
 
             IEnumerable<LocMst> result = AppDb.LocMsts.Where(x => x.ROW_X == decRow && x.LVL_Z == decLvl)
-            .Take(100);
+            .OrderBy(x => x.BAY_Y).Take(100);
 
             return result;
         }

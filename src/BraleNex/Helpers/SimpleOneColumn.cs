@@ -1,0 +1,1 @@
+namespace BraleNex.Helpers { public class SimpleOneColumn { public string OneColumn { get; set; } } }
