@@ -86,8 +86,8 @@ namespace BraleNex.Pages
                     __builder3.AddAttribute(30, "ValueExpression", ((System.Linq.Expressions.Expression<System.Func<string>>)(() => skusut.WHSE_NO)));
                     __builder3.CloseComponent();
                     __builder3.AddMarkupContent(31, "\n                ");
-                    // Blocks submit while WHSE_NO is null or empty. Only WHSE_NO, SKU_NO, SU_TYPE,
-                    // SU_UNIT, SU_DIM_UNIT, GTIN_NO, TRN_USER and CRT_USER have required
+                    // Blocks submit while WHSE_NO is null or empty. Only WHSE_NO, SKU_NO, GTIN_UNIT,
+                    // SU_TYPE, SU_UNIT, SU_DIM_UNIT, GTIN_NO, TRN_USER and CRT_USER have required
                     // validators. Every other field may be saved blank.
                     __builder3.OpenComponent<Radzen.Blazor.RadzenRequiredValidator>(32);
                     __builder3.AddAttribute(33, "Component", "WHSE_NO");
@@ -207,6 +207,41 @@ namespace BraleNex.Pages
                     __builder3.CloseElement();
                     __builder3.CloseElement();
                     __builder3.AddMarkupContent(121, "\n            ");
+                    // GTIN_UNIT, a part of the key, has its own row; a region keeps its sequence
+                    // numbers apart from the generated ones around it.
+                    __builder3.OpenRegion(600);
+                    __builder3.OpenElement(0, "div");
+                    __builder3.AddAttribute(1, "style", "margin-bottom: 1rem");
+                    __builder3.AddAttribute(2, "class", "row");
+                    __builder3.OpenElement(3, "div");
+                    __builder3.AddAttribute(4, "class", "col-md-3");
+                    __builder3.OpenComponent<Radzen.Blazor.RadzenLabel>(5);
+                    __builder3.AddAttribute(6, "Text", ((string)(L["GTIN_UNITLabel.Text"])));
+                    __builder3.AddAttribute(7, "Component", "GTIN_UNIT");
+                    __builder3.AddAttribute(8, "style", "width: 100%");
+                    __builder3.CloseComponent();
+                    __builder3.CloseElement();
+                    __builder3.AddMarkupContent(9, "\n              ");
+                    __builder3.OpenElement(10, "div");
+                    __builder3.AddAttribute(11, "class", "col-md-9");
+                    __builder3.OpenComponent<Radzen.Blazor.RadzenTextBox>(12);
+                    __builder3.AddAttribute(13, "MaxLength", ((long?)(long?)10));
+                    __builder3.AddAttribute(14, "style", "display: block; width: 100%");
+                    __builder3.AddAttribute(15, "Name", "GTIN_UNIT");
+                    __builder3.AddAttribute(16, "Value", ((string)(skusut.GTIN_UNIT)));
+                    __builder3.AddAttribute(17, "ValueChanged", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<string>(this, Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.CreateInferredEventCallback(this, __value => skusut.GTIN_UNIT = __value, skusut.GTIN_UNIT)));
+                    __builder3.AddAttribute(18, "ValueExpression", ((System.Linq.Expressions.Expression<System.Func<string>>)(() => skusut.GTIN_UNIT)));
+                    __builder3.CloseComponent();
+                    __builder3.AddMarkupContent(19, "\n                ");
+                    __builder3.OpenComponent<Radzen.Blazor.RadzenRequiredValidator>(20);
+                    __builder3.AddAttribute(21, "Component", "GTIN_UNIT");
+                    __builder3.AddAttribute(22, "Text", ((string)(L["GTIN_UNITRequiredValidator.Text"])));
+                    __builder3.AddAttribute(23, "style", "position: absolute");
+                    __builder3.CloseComponent();
+                    __builder3.CloseElement();
+                    __builder3.CloseElement();
+                    __builder3.AddMarkupContent(24, "\n            ");
+                    __builder3.CloseRegion();
                     __builder3.OpenElement(122, "div");
                     __builder3.AddAttribute(123, "style", "margin-bottom: 1rem");
                     __builder3.AddAttribute(124, "class", "row");

@@ -15,7 +15,7 @@ using System.Security.Claims;
 using Microsoft.JSInterop;
 using BraleNex;
 using BraleNex.Data;
-using BraleNex.Models.SolteTro;
+using BraleNex.Models.Mark10Sqlexpress04;
 using BraleNex.Shared;
 using Microsoft.AspNetCore.Authentication;
 

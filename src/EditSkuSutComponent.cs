@@ -22,6 +22,27 @@ namespace BraleNex.Pages
 {
     public partial class EditSkuSutComponent : ComponentBase
     {
+        [Inject]
+        protected DialogService DialogService { get; set; }
+
+        [Inject]
+        protected NotificationService NotificationService { get; set; }
+
+        [Inject]
+        protected Mark10Sqlexpress04Service Mark10Sqlexpress04 { get; set; }
+
+        [Parameter]
+        public string WHSE_NO { get; set; }
+
+        [Parameter]
+        public string SKU_NO { get; set; }
+
+        [Parameter]
+        public string GTIN_UNIT { get; set; }
+
+        [Parameter]
+        public string SU_TYPE { get; set; }
+
         /// <summary>
         /// Stays null until the query in OnInitializedAsync finishes, and also stays null when no
         /// row matches the four route keys; the form is hidden while it is null.
@@ -32,7 +53,7 @@ namespace BraleNex.Pages
         {
             // Each route value is converted to a string before comparing, and all four keys must
             // match. FirstOrDefaultAsync returns null rather than throwing when no row matches.
-            skusut = await Dh5BF10DbContext.SkuSuts.Where(i => i.WHSE_NO == Convert.ToString(WHSE_NO)).Where(i => i.SKU_NO == Convert.ToString(SKU_NO)).Where(i => i.GTIN_UNIT == Convert.ToString(GTIN_UNIT)).Where(i => i.SU_TYPE == Convert.ToString(SU_TYPE)).FirstOrDefaultAsync();
+            skusut = await Mark10Sqlexpress04.Context.SkuSuts.AsNoTracking().Where(i => i.WHSE_NO == Convert.ToString(WHSE_NO)).Where(i => i.SKU_NO == Convert.ToString(SKU_NO)).Where(i => i.GTIN_UNIT == Convert.ToString(GTIN_UNIT)).Where(i => i.SU_TYPE == Convert.ToString(SU_TYPE)).FirstOrDefaultAsync();
         }
         /// <summary>
         /// The args parameter is not used; the field bound to the form is saved instead, since the
@@ -44,7 +65,7 @@ namespace BraleNex.Pages
             {
                 // The dialog closes only after the update succeeds, so a failed save keeps the
                 // dialog open with the user's edits in place.
-                var dh5bf10dbcontextSkuSutsUpdateResult = await Dh5BF10DbContext.SkuSutsUpdate(skusut);
+                var dh5bf10dbcontextSkuSutsUpdateResult = await Mark10Sqlexpress04.UpdateSkuSut(WHSE_NO, SKU_NO, GTIN_UNIT, SU_TYPE, skusut);
                 DialogService.Close(skusut);
             }
             catch (System.Exception dh5bf10dbcontextSkuSutsUpdateException)
