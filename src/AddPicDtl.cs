@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using BraleNex;
 using BraleNex.Models;
 using BraleNex.Models.Mark10Sqlexpress04;
-using BraleNex.Services;
 using Radzen;
 using Radzen.Blazor;
 using Microsoft.AspNetCore.Mvc;

@@ -18,13 +18,7 @@ namespace BraleNex.Pages
     using Radzen;
     using Radzen.Blazor;
     using Radzen.Blazor.Rendering;
-    using Radzenh5.UserService;
-    using BraleNex.Models.Inventory03;
-    using BraleNex.Models.Inventory04;
     using BraleNex.Models.Mark10Sqlexpress04;
-    using BraleNex.Models.StampsSqlexpress03;
-    using BraleNex.Security;
-    using static Radzenh5.UserService.UserProfileService;
 
     [Authorize]
     [Microsoft.AspNetCore.Components.Layout(typeof(BraleNex.Shared.MainLayout))]
