@@ -128,18 +128,18 @@ namespace BraleNex.Pages
         void UpdateHeading()
         {
             //判斷參數和是否 Match
-            ProgMsts = db.ProgMst;
+            IQueryable<ProgMst> query = db.ProgMst;
 
             if (Input_PROG_ID != null)
             {
-                ProgMsts = ProgMsts.Where(x => x.ProgId.Contains(Input_PROG_ID.Trim()));
+                query = query.Where(x => x.ProgId.Contains(Input_PROG_ID.Trim()));
             }
 
             if (Input_PROG_NAME != null)
             {
-                ProgMsts = ProgMsts.Where(x => x.ProgName.Contains(Input_PROG_NAME.Trim()));
+                query = query.Where(x => x.ProgName.Contains(Input_PROG_NAME.Trim()));
             }
-            ProgMsts = ProgMsts.OrderBy(x => x.ProgId);
+            ProgMsts = query.OrderBy(x => x.ProgId);
         }
 
     }

@@ -6,7 +6,6 @@ using Radzen;
 using Radzen.Blazor;
 using BraleNex.DHData;
 using BraleNex.DHModels;
-using BraleNex.Pages.Dialogs;
 using BraleNex.Shared;
 using System;
 using System.Collections.Generic;
@@ -171,8 +170,11 @@ namespace BraleNex.Pages
         protected override void OnAfterRender(bool firstRender)
         {
             base.OnAfterRender(firstRender);
-            UpdateHeading();
-            StateHasChanged();
+            if (firstRender)
+            {
+                UpdateHeading();
+                StateHasChanged();
+            }
         }
 
         protected async Task Button0Click(MouseEventArgs args)
@@ -260,22 +262,22 @@ namespace BraleNex.Pages
         {
             // The query is rebuilt from the whole table each time, so filters from an earlier
             // query do not stack onto the new one.
-            ProgMsts = db.ProgMst;
+            IQueryable<ProgMst> query = db.ProgMst;
 
             // Null means the box was never touched. A box cleared to empty or spaces still adds a
             // filter, which becomes Contains of an empty string after Trim.
             if (Input_PROG_ID != null)
             {
-                ProgMsts = ProgMsts.Where(x => x.ProgId.Contains(Input_PROG_ID.Trim()));
+                query = query.Where(x => x.ProgId.Contains(Input_PROG_ID.Trim()));
             }
 
             if (Input_PROG_NAME != null)
             {
-                ProgMsts = ProgMsts.Where(x => x.ProgName.Contains(Input_PROG_NAME.Trim()));
+                query = query.Where(x => x.ProgName.Contains(Input_PROG_NAME.Trim()));
             }
 
             // Ordering by ProgId keeps the row numbers in the same order across renders.
-            ProgMsts = ProgMsts.OrderBy(x => x.ProgId);
+            ProgMsts = query.OrderBy(x => x.ProgId);
 
         }
 

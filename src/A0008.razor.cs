@@ -59,9 +59,7 @@ namespace BraleNex.Pages
 
         protected override void OnInitialized()
         {
-            // The pager total is taken from ProgMsts while the pages themselves come from
-            // AlarmDefs, so the number of pages follows the program count.
-            count = AppDb.ProgMsts.Count();
+            count = AppDb.AlarmDefs.Count();
             alarmDefs = GetOrders(0, pageSize);
 
 
@@ -71,15 +69,14 @@ namespace BraleNex.Pages
             UpdateHeading();
         }
 
-        /// <summary>
-        /// Every render rebuilds the query and then requests another render, so this cycle keeps
-        /// repeating while the page is open.
-        /// </summary>
         protected override void OnAfterRender(bool firstRender)
         {
             base.OnAfterRender(firstRender);
-            UpdateHeading();
-            StateHasChanged();
+            if (firstRender)
+            {
+                UpdateHeading();
+                StateHasChanged();
+            }
         }
         protected async Task Button0Click(MouseEventArgs args)
         {
@@ -134,19 +131,19 @@ namespace BraleNex.Pages
         /// </summary>
         private void UpdateHeading()
         {
-            ProgMsts = db.ProgMst;
+            IQueryable<DHModels.ProgMst> query = db.ProgMst;
 
             if (Input_PROG_ID != null)
             {
                 // Both filters combine with AND and are sent to the database as substring matches
                 // on the trimmed text.
-                ProgMsts = ProgMsts.Where(x => x.ProgId.Contains(Input_PROG_ID.Trim()));
+                query = query.Where(x => x.ProgId.Contains(Input_PROG_ID.Trim()));
             }
             if (Input_PROG_NAME != null)
             {
-                ProgMsts = ProgMsts.Where(x => x.ProgName.Contains(Input_PROG_NAME.Trim()));
+                query = query.Where(x => x.ProgName.Contains(Input_PROG_NAME.Trim()));
             }
-            ProgMsts = ProgMsts.OrderBy(x => x.ProgId);
+            ProgMsts = query.OrderBy(x => x.ProgId);
         }
 
         private string Input_PROG_ID { get; set; }

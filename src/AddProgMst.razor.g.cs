@@ -74,6 +74,14 @@ namespace BraleNex.Pages
                     __builder3.AddMarkupContent(21, "\n              ");
                     __builder3.OpenElement(22, "div");
                     __builder3.AddAttribute(23, "class", "col-md-9");
+                    __builder3.OpenComponent<Radzen.Blazor.RadzenTextBox>(400);
+                    __builder3.AddAttribute(401, "MaxLength", 10L);
+                    __builder3.AddAttribute(402, "style", "display: block; width: 100%");
+                    __builder3.AddAttribute(403, "Name", "PROG_ID");
+                    __builder3.AddAttribute(404, "Value", progmst.PROG_ID);
+                    __builder3.AddAttribute(405, "ValueChanged", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.String>(this, Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.CreateInferredEventCallback(this, __value => progmst.PROG_ID = __value, progmst.PROG_ID)));
+                    __builder3.AddAttribute(406, "ValueExpression", (System.Linq.Expressions.Expression<System.Func<System.String>>)(() => progmst.PROG_ID));
+                    __builder3.CloseComponent();
                     __builder3.OpenComponent<Radzen.Blazor.RadzenRequiredValidator>(24);
                     __builder3.AddAttribute(25, "Component", "PROG_ID");
                     __builder3.AddAttribute(26, "style", "position: absolute");

@@ -25,11 +25,10 @@ namespace BraleNex.Pages
         #pragma warning disable 1591
 
         /// <summary>
-        /// This localizer uses the AddProgWrt type, not AddProgWrtLite, so both pages read one
-        /// shared set of resource strings. The property is private, so only this class can use it.
+        /// The property is private, so only this class can use it.
         /// </summary>
         [Microsoft.AspNetCore.Components.Inject]
-        private IStringLocalizer<AddProgWrt> L { get; set; }
+        private IStringLocalizer<AddProgWrtLite> L { get; set; }
 
         #pragma warning restore 1591
 

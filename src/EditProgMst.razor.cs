@@ -14,9 +14,7 @@ using Microsoft.JSInterop;
 using Radzen;
 using Radzen.Blazor;
 using BraleNex.Models;
-using BraleNex.Models.SolteTro;
-using BraleNex.Security;
-using BraleNex.Services;
+using BraleNex.Models.Mark10Sqlexpress04;
 
 namespace BraleNex.Pages
 {

@@ -201,10 +201,8 @@ namespace BraleNex.Pages
                         AddPropertyColumn<GroupDtl>(columns, 165, "REMARK", "REMARK");
                         AddPropertyColumn<GroupDtl>(columns, 169, "TRN_USER", "TRN_USER");
                         AddPropertyColumn<GroupDtl>(columns, 173, "TRN_DATE", "TRN_DATE");
-                        // These two columns bind the TRN fields while their titles read CRT, so
-                        // both pairs show the same values.
-                        AddPropertyColumn<GroupDtl>(columns, 177, "TRN_USER", "CRT_USER");
-                        AddPropertyColumn<GroupDtl>(columns, 181, "TRN_DATE", "CRT_DATE");
+                        AddPropertyColumn<GroupDtl>(columns, 177, "CRT_USER", "CRT_USER");
+                        AddPropertyColumn<GroupDtl>(columns, 181, "CRT_DATE", "CRT_DATE");
                     }));
                     content.CloseComponent();
                 }

@@ -5,9 +5,7 @@ using Microsoft.AspNetCore.Components.Web;
 using Microsoft.Extensions.Localization;
 using Radzen;
 using Radzen.Blazor;
-using BraleNex.Data.Mark10Sqlexpress04.Repositories;
 using BraleNex.Models.Mark10Sqlexpress04;
-using BraleNex.Services.Mark10Sqlexpress04;
 using BraleNex.Shared;
 using System;
 using System.Collections.Generic;
@@ -284,16 +282,12 @@ namespace BraleNex.Pages
                         columns.CloseComponent();
                         columns.AddMarkupContent(176, "\n        ");
                         columns.OpenComponent<RadzenGridColumn<GroupDtl>>(177);
-                        // This column is titled CRT_USER but shows the TRN_USER property, so its
-                        // values match the TRN_USER column.
-                        columns.AddAttribute(178, "Property", "TRN_USER");
+                        columns.AddAttribute(178, "Property", "CRT_USER");
                         columns.AddAttribute(179, "Title", "CRT_USER");
                         columns.CloseComponent();
                         columns.AddMarkupContent(180, "\n        ");
                         columns.OpenComponent<RadzenGridColumn<GroupDtl>>(181);
-                        // This column is titled CRT_DATE but shows the TRN_DATE property, so its
-                        // values match the TRN_DATE column.
-                        columns.AddAttribute(182, "Property", "TRN_DATE");
+                        columns.AddAttribute(182, "Property", "CRT_DATE");
                         columns.AddAttribute(183, "Title", "CRT_DATE");
                         columns.CloseComponent();
                     }));

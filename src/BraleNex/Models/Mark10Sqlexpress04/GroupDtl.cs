@@ -36,5 +36,13 @@ namespace BraleNex.Models.Mark10Sqlexpress04
         [Column("TRN_DATE", TypeName = "char(20)")]
         [StringLength(20)]
         public string TRN_DATE { get; set; }
+
+        [Column("CRT_USER", TypeName = "char(50)")]
+        [StringLength(50)]
+        public string CRT_USER { get; set; }
+
+        [Column("CRT_DATE", TypeName = "char(20)")]
+        [StringLength(20)]
+        public string CRT_DATE { get; set; }
     }
 }
