@@ -6,7 +6,7 @@ using Microsoft.AspNetCore.Components.Forms;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.Extensions.Localization;
-using BraleNex.Models.SolteTro;
+using BraleNex.Models.Mark10Sqlexpress04;
 using BraleNex.Shared;
 using Radzen;
 using Radzen.Blazor;
@@ -95,8 +95,9 @@ namespace BraleNex.Pages
             AddTextBoxRow(builder, 22, "TRN_DATE", 20, false, insno.TRN_DATE, value => insno.TRN_DATE = value, () => insno.TRN_DATE);
             AddTextBoxRow(builder, 23, "CRT_USER", 50, true, insno.CRT_USER, value => insno.CRT_USER = value, () => insno.CRT_USER);
             AddTextBoxRow(builder, 24, "CRT_DATE", 20, false, insno.CRT_DATE, value => insno.CRT_DATE = value, () => insno.CRT_DATE);
+            AddTextBoxRow(builder, 25, "IN_SNO1", 30, true, insno.IN_SNO1, value => insno.IN_SNO1 = value, () => insno.IN_SNO1);
 
-            // Button sequences start at 100 so they stay clear of the row region keys 0 to 24
+            // Button sequences start at 100 so they stay clear of the row region keys 0 to 25
             // above.
             builder.OpenElement(100, "div");
             builder.AddAttribute(101, "class", "row");

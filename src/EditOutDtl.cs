@@ -12,7 +12,6 @@ namespace BraleNex.Pages
     using Radzen.Blazor;
     using BraleNex;
     using BraleNex.Models.Mark10Sqlexpress04;
-    using BraleNex.Security;
     using System;
     using System.Linq.Expressions;
     using System.Threading.Tasks;

@@ -33,7 +33,6 @@ namespace BraleNex.Pages
     using Radzen;
     using Radzen;
     using Radzen;
-    using Microsoft.AspNetCore.Components.Web.Extensions.Head;
     using BraleNex.Pages;
     using Microsoft.AspNetCore.Http;
     using Microsoft.AspNetCore;

@@ -1327,3 +1327,12 @@ SELECT U.Id AS UserId, U.UserName, R.Id AS RoleId, R.Name AS RoleName
 FROM AspNetUserRoles UR
 JOIN AspNetUsers U ON U.Id = UR.UserId
 JOIN AspNetRoles R ON R.Id = UR.RoleId;
+
+-- Report R030: one row per inbound serial, with the SKU master's description and unit and the
+-- batch and dates of the serial's inbound line.
+CREATE VIEW IF NOT EXISTS V_RPT_R030 AS
+SELECT S.TRN_DATE, S.SKU_NO, K.SKU_DESC, D.DATE_CODE, D.EXPIRE_DATE, D.BATCH_NO, S.IN_SNO,
+       S.SKU_RCV_QTY AS RCV_QTY, K.SKU_UNIT
+FROM IN_SNO S
+LEFT JOIN SKU_MST K ON K.SKU_NO = S.SKU_NO
+LEFT JOIN IN_DTL D ON D.WHSE_NO = S.WHSE_NO AND D.IN_NO = S.IN_NO AND D.IN_LINE = S.IN_LINE;

@@ -1,0 +1,75 @@
+using System;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Authorization;
+using Microsoft.AspNetCore.Components.Web;
+using Radzen;
+using BraleNex.Models.Mark10Sqlexpress04;
+
+namespace BraleNex.Pages
+{
+    public class EditInSnoHiComponent : ComponentBase
+    {
+        [Inject]
+        protected NavigationManager UriHelper { get; set; }
+
+        [Inject]
+        protected DialogService DialogService { get; set; }
+
+        [Inject]
+        protected NotificationService NotificationService { get; set; }
+
+        [Inject]
+        protected SecurityService Security { get; set; }
+
+        [Inject]
+        protected AuthenticationStateProvider AuthenticationStateProvider { get; set; }
+
+        [Inject]
+        protected Mark10Sqlexpress04Service Mark10Sqlexpress04 { get; set; }
+
+        protected override async Task OnInitializedAsync()
+        {
+            await Security.InitializeAsync(AuthenticationStateProvider);
+            if (!Security.IsAuthenticated())
+            {
+                UriHelper.NavigateTo("Login", true);
+            }
+            else
+            {
+                await Load();
+            }
+        }
+
+        [Parameter]
+        public string IN_SNO { get; set; }
+
+        [Parameter]
+        public string LOG_DATE { get; set; }
+
+        protected InSnoHi insnohi;
+
+        protected async Task Load()
+        {
+            insnohi = await Mark10Sqlexpress04.GetInSnoHiByInSnoAndLogDate(IN_SNO, LOG_DATE);
+        }
+
+        protected async Task Form0Submit(InSnoHi args)
+        {
+            try
+            {
+                await Mark10Sqlexpress04.UpdateInSnoHi(IN_SNO, LOG_DATE, insnohi);
+                DialogService.Close(insnohi);
+            }
+            catch (Exception)
+            {
+                NotificationService.Notify(new NotificationMessage { Severity = NotificationSeverity.Error, Summary = "Error", Detail = "Unable to update InSnoHi" });
+            }
+        }
+
+        protected async Task Button2Click(MouseEventArgs args)
+        {
+            DialogService.Close(null);
+        }
+    }
+}

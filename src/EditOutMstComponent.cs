@@ -1,0 +1,75 @@
+using System;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Authorization;
+using Microsoft.AspNetCore.Components.Web;
+using Radzen;
+using BraleNex.Models.Mark10Sqlexpress04;
+
+namespace BraleNex.Pages
+{
+    public class EditOutMstComponent : ComponentBase
+    {
+        [Inject]
+        protected NavigationManager UriHelper { get; set; }
+
+        [Inject]
+        protected DialogService DialogService { get; set; }
+
+        [Inject]
+        protected NotificationService NotificationService { get; set; }
+
+        [Inject]
+        protected SecurityService Security { get; set; }
+
+        [Inject]
+        protected AuthenticationStateProvider AuthenticationStateProvider { get; set; }
+
+        [Inject]
+        protected Mark10Sqlexpress04Service Mark10Sqlexpress04 { get; set; }
+
+        protected override async Task OnInitializedAsync()
+        {
+            await Security.InitializeAsync(AuthenticationStateProvider);
+            if (!Security.IsAuthenticated())
+            {
+                UriHelper.NavigateTo("Login", true);
+            }
+            else
+            {
+                await Load();
+            }
+        }
+
+        [Parameter]
+        public string WHSE_NO { get; set; }
+
+        [Parameter]
+        public string OUT_NO { get; set; }
+
+        protected OutMst outmst;
+
+        protected async Task Load()
+        {
+            outmst = await Mark10Sqlexpress04.GetOutMstByWhseNoAndOutNo(WHSE_NO, OUT_NO);
+        }
+
+        protected async Task Form0Submit(OutMst args)
+        {
+            try
+            {
+                await Mark10Sqlexpress04.UpdateOutMst(WHSE_NO, OUT_NO, outmst);
+                DialogService.Close(outmst);
+            }
+            catch (Exception)
+            {
+                NotificationService.Notify(new NotificationMessage { Severity = NotificationSeverity.Error, Summary = "Error", Detail = "Unable to update OutMst" });
+            }
+        }
+
+        protected async Task Button2Click(MouseEventArgs args)
+        {
+            DialogService.Close(null);
+        }
+    }
+}
