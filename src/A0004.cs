@@ -26,7 +26,7 @@ namespace BraleNex.Pages
         /// These hold deferred queries; UpdateHeading replaces UserMsts with a new query, and the
         /// next render runs it.
         /// </summary>
-        IEnumerable<UserMst> UserMsts;
+        IQueryable<UserMst> UserMsts;
         IEnumerable<GroupMst> GroupMsts;
         IEnumerable<ProgMst> ProgMsts;
 

@@ -203,13 +203,9 @@ namespace BraleNex.Pages
           uriHelper.NavigateTo(uriHelper.Uri, true);
       }
 
-      /// <summary>
-      /// The dialog receives this page's USER_ID under the "USER_ID" key, not the GROUP_ID
-      /// argument, which is never passed on.
-      /// </summary>
       protected async Task ToEditGroupWrt(string GROUP_ID, string PROG_ID)
       {
-          var xx = await DialogService.OpenAsync<BraleNex.Pages.EditGroupWrt>("Edit GROUP WRT", new Dictionary<string, object> { { "USER_ID", USER_ID }, { "PROG_ID", PROG_ID } });
+          var xx = await DialogService.OpenAsync<BraleNex.Pages.EditGroupWrt>("Edit GROUP WRT", new Dictionary<string, object> { { "GROUP_ID", GROUP_ID }, { "PROG_ID", PROG_ID } });
 
           await InvokeAsync(() =>
           {
@@ -266,7 +262,7 @@ namespace BraleNex.Pages
 
       protected async Task ToAddGroupDtl()
       {
-          var xx = await DialogService.OpenAsync<BraleNex.Pages.AddGroupDtlLite>("Add GROUP DTL", new Dictionary<string, object> { 
+          var xx = await DialogService.OpenAsync<BraleNex.Pages.AddGroupDtl>("Add GROUP DTL", new Dictionary<string, object> { 
           });
 
           await InvokeAsync(() =>
@@ -279,7 +275,6 @@ namespace BraleNex.Pages
       
       protected async Task ToAddGroupDtlV2()
       {
-          // The quick V2 path opens AddGroupDtl, while the standard button opens AddGroupDtlLite.
           var xx = await DialogService.OpenAsync<BraleNex.Pages.AddGroupDtl>("Add GROUP DTL 快速版本", new Dictionary<string, object> { 
           });
 

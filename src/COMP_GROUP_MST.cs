@@ -5,7 +5,6 @@ using Microsoft.AspNetCore.Http.Extensions;
 using Microsoft.AspNetCore.Identity;
 using Microsoft.AspNetCore.Localization;
 using Microsoft.AspNetCore.Mvc;
-using Microsoft.Data.SqlClient;
 using Microsoft.JSInterop;
 using System;
 using System.Collections.Concurrent;
@@ -155,7 +154,7 @@ namespace BraleNex.Pages
 		protected async Task ToEditGroupWrt(string GROUP_ID, string PROG_ID)
 		{
 			dynamic result = await DialogService.OpenAsync<EditGroupWrt>("Edit GROUP WRT",
-				new Dictionary<string, object> { { "USER_ID", USER_ID }, { "PROG_ID", PROG_ID } });
+				new Dictionary<string, object> { { "GROUP_ID", GROUP_ID }, { "PROG_ID", PROG_ID } });
 			await InvokeAsync(() => { StateHasChanged(); });
 			uriHelper.NavigateTo(uriHelper.Uri, true);
 		}

@@ -161,7 +161,7 @@ namespace BraleNex.Pages
         /// </summary>
         protected async Task ToAddProgMst()
         {
-            var res = await DialogService.OpenAsync<EditProgWrt>("Add PROG MST",
+            var res = await DialogService.OpenAsync<AddProgMstPage>("Add PROG MST",
                 new Dictionary<string, object> { });
             await InvokeAsync(() => StateHasChanged());
             uriHelper.NavigateTo(uriHelper.Uri, true);

@@ -12,8 +12,6 @@ namespace BraleNex.Pages
     using BraleNex.DHModels;
     using System.Net.Http;
     using Microsoft.JSInterop;
-    using CompModels;
-    using CompShared;
 
     using System.Collections;
         using EvteLin.DH.Tools;
@@ -21,6 +19,7 @@ namespace BraleNex.Pages
 
 
     [Microsoft.AspNetCore.Components.Layout(typeof(BraleNex.Shared.MainLayout))]
+    [Route("/application-users")]
     public partial class COMP_USER_ROLE : BraleNex.Pages.WelcomeComponent
     {
 
@@ -92,10 +91,9 @@ namespace BraleNex.Pages
             else
                 USER_ID = result.ToString() ;
 
-            // Clearing the drop-down sets USER_ID to an empty string, so this filter matches only
-            // rows whose UserName is empty rather than restoring the full list that OnInitialized
-            // loads for an empty USER_ID.
-            ListVUserRole = Context.VUserRole.Where(x => x.UserName== USER_ID).OrderBy(x => x.RoleName).ToList();
+            // Clearing the drop-down sets USER_ID to an empty string, for which OnInitialized
+            // loads the full list.
+            OnInitialized();
             StateHasChanged();
         }
 

@@ -11,6 +11,7 @@ using System.Linq;
 namespace BraleNex.Pages
 {
     [Layout(typeof(Shared.MainLayout))]
+    [Route("/KNOW_GROUP_WRT_LIST/{USER_ID}")]
     public class KNOW_GROUP_WRT_LIST : WelcomeComponent
     {
         int ROLE_CNT;

@@ -20,6 +20,7 @@ using Microsoft.EntityFrameworkCore;
 namespace BraleNex.Pages
 {
     [Microsoft.AspNetCore.Components.Layout(typeof(BraleNex.Shared.MainLayout))]
+    [Route("/KNOW_GROUP_WRT_LIST_V2/{USER_ID}")]
     public class KNOW_GROUP_WRT_LIST_V2 : WelcomeComponent
     {
         //
@@ -455,15 +456,10 @@ namespace BraleNex.Pages
             await InvokeAsync(() => { StateHasChanged(); });
             uriHelper.NavigateTo(uriHelper.Uri, true);
         }
-        /// <summary>
-        /// GROUP_ID is not passed to the dialog; EditGroupWrt receives this page's USER_ID and the
-        /// row's PROG_ID, so rows that share a PROG_ID under different groups open with the same
-        /// parameters.
-        /// </summary>
         protected async Task ToEditGroupWrt(string GROUP_ID, string PROG_ID)
         {
             DialogParameters d = new DialogParameters();
-            d.Add("USER_ID", USER_ID);
+            d.Add("GROUP_ID", GROUP_ID);
             d.Add("PROG_ID", PROG_ID);
             dynamic result = await DialogService.OpenAsync<EditGroupWrt>("Edit GROUP WRT", d);
             await InvokeAsync(() => { StateHasChanged(); });

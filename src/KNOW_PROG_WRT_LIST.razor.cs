@@ -14,6 +14,7 @@ using Microsoft.AspNetCore.Components.Web;
 namespace BraleNex.Pages
 {
     [Layout(typeof(MainLayout))]
+    [Route("/KNOW_PROG_WRT_LIST/{USER_ID}")]
     public class KNOW_PROG_WRT_LIST : WelcomeComponent
     {
         [Parameter]

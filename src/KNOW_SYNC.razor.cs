@@ -15,7 +15,6 @@ using Radzen.Blazor;
 using BraleNex.DHData;
 using BraleNex.DHModels;
 
-using BraleNex.Services;
 using BraleNex.Shared;
  
 using System.Net.Http;
@@ -25,6 +24,7 @@ namespace BraleNex.Pages
 {
     [Authorize]
     [Layout(typeof(MainLayout))]
+    [Route("/KNOW_SYNC")]
     public class KNOW_SYNC : WelcomeComponent
     {
         protected override void BuildRenderTree(RenderTreeBuilder builder)

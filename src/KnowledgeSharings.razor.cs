@@ -10,7 +10,6 @@ using Radzen;
 using Radzen.Blazor;
 using BraleNex.DHData;
 using BraleNex.DHModels;
-using BraleNex.Services;
 using BraleNex.Shared;
 using System.Web;
 using System.Net.Http;
@@ -18,6 +17,7 @@ using Microsoft.Extensions.Configuration;
 
 namespace BraleNex.Pages {
     [Layout(typeof(MainLayout))]
+    [Route("/KNOW_PROG_WRT")]
     public class KNOW_PROG_WRT : WelcomeComponent {
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {

@@ -56,6 +56,7 @@ public partial class Program
         services.AddLocalization();
         services.AddScoped<SecurityService>();
         services.AddScoped<SyncIdentityService>();
+        services.AddScoped<SolteTroService>();
     }
 
     /// <summary>

@@ -206,9 +206,8 @@ namespace BraleNex.Pages{
 		}
 		protected async System.Threading.Tasks.Task ToAddProgWrtV2()
 		{
-				// Same flow as ToAddProgWrt but opens the AddProgWrt dialog; the page reloads once
-				// the dialog closes.
-				var dialogResult = await DialogService.OpenAsync<AddProgWrt>("Add PROG WRT 快速版本", new Dictionary<string, object>() 
+				// Same flow as ToAddProgWrt; the page reloads once the dialog closes.
+				var dialogResult = await DialogService.OpenAsync<AddProgWrtLite>("Add PROG WRT 快速版本", new Dictionary<string, object>() 
 				{
 					
 				}

@@ -7,7 +7,6 @@ using Radzen.Blazor;
 using BraleNex.DHData;
 using BraleNex.DHModels;
 using BraleNex.Shared;
-using EvteLin.WMS.Tools;
 using EvteLin.DH.Tools;
 using System;
 using System.Collections.Generic;
