@@ -11,10 +11,6 @@ namespace BraleNex.Pages
 {
     public class EditGroupWrtComponent : ComponentBase
     {
-        /// <summary>
-        /// Takes the parameters a caller passes that this form has no use for (some callers pass
-        /// USER_ID).
-        /// </summary>
         [Parameter(CaptureUnmatchedValues = true)]
         public IReadOnlyDictionary<string, object> Attributes { get; set; }
 

@@ -162,7 +162,7 @@ namespace BraleNex.Tests
             var add = context.Render<AddGroupWrt>();
             Fill(add.Find("form"), WrtFields.Prepend(("PROG_ID", "S070")).Prepend(("GROUP_ID", "GW1")).ToArray());
             Submit(add);
-            var edit = context.Render<EditGroupWrt>(ps => ps.Add(p => p.GROUP_ID, "GW1").Add(p => p.PROG_ID, "S070").AddUnmatched("USER_ID", "x"));
+            var edit = context.Render<EditGroupWrt>(ps => ps.Add(p => p.GROUP_ID, "GW1").Add(p => p.PROG_ID, "S070"));
             Fill(edit.Find("form"), ("DELETE_WRT", "Y"));
             Submit(edit);
             var grant = Find(db => db.GroupWrts.Single(w => w.GROUP_ID == "GW1" && w.PROG_ID == "S070"));
