@@ -53,22 +53,14 @@ namespace BraleNex.Tests
         /// <summary>
         /// A page with the dialog host beside it, as the layout holds it.
         /// </summary>
-        private sealed class Screen<TPage> : IDisposable where TPage : IComponent
+        private sealed class Screen<TPage> : DialogHost where TPage : IComponent
         {
-            public BunitContext Context;
-            public IRenderedComponent<RadzenDialog> Dialogs;
-            public IRenderedComponent<TPage> Page;
-            public Task<dynamic> Result;
-
-            public void Fill(object values)
+            public Screen(AppFactory app) : base(app)
             {
-                foreach (var property in values.GetType().GetProperties())
-                {
-                    Dialogs.Find($"input[name={property.Name}]").Change(property.GetValue(values).ToString());
-                }
             }
 
-            public void Save() => Dialogs.Find("form").Submit();
+            public IRenderedComponent<RadzenDialog> Dialogs => Host;
+            public IRenderedComponent<TPage> Page;
 
             public void Tab(string title) => Page.FindAll(".rz-tabview-title").Single(t => t.TextContent == title).ParentElement.Click();
 
@@ -88,26 +80,17 @@ namespace BraleNex.Tests
                 Dialogs.FindAll("button").Single(b => b.TextContent.Trim() == button).Click();
             }
 
-            public void Dispose() => Context.Dispose();
         }
 
         private Screen<TPage> Show<TPage>() where TPage : IComponent
         {
-            var screen = new Screen<TPage> { Context = app.Render("admin") };
-            screen.Dialogs = screen.Context.Render<RadzenDialog>();
+            var screen = new Screen<TPage>(app);
             screen.Page = screen.Context.Render<TPage>();
             return screen;
         }
 
-        private Screen<RadzenDialog> Open<TPage>(params (string Name, object Value)[] parameters) where TPage : ComponentBase
-        {
-            var screen = new Screen<RadzenDialog> { Context = app.Render("admin") };
-            screen.Dialogs = screen.Page = screen.Context.Render<RadzenDialog>();
-            var service = screen.Context.Services.GetRequiredService<DialogService>();
-            screen.Dialogs.InvokeAsync(() => screen.Result = service.OpenAsync<TPage>("", parameters.ToDictionary(p => p.Name, p => p.Value)));
-            screen.Dialogs.WaitForElement("form");
-            return screen;
-        }
+        private DialogHost Open<TPage>(params (string Name, object Value)[] parameters) where TPage : ComponentBase
+            => DialogHost.Open<TPage>(app, parameters);
 
         [Fact]
         public void TheBrowserListsAHeaderThenItsLinesThenALinesSerials()
@@ -214,7 +197,7 @@ namespace BraleNex.Tests
             {
                 add.Fill(new { WHSE_NO = "W1", PIC_NO = "A1", PIC_GROUP = "G", PIC_TYPE = "02", PLANT = "PL", STGE_LOC = "SL", COUNT_USER = "u1", CREATEUSER = "admin", CREATEDATE = "2026/03/01", CREATETIME = "09:00", TRN_USER = "admin", CRT_USER = "admin" });
                 add.Save();
-                Assert.Contains("SHELFRequiredValidator.Text", add.Dialogs.Markup);
+                Assert.Contains("SHELFRequiredValidator.Text", add.Host.Markup);
                 Assert.Equal(0, Row(db => db.PicMsts.Count(m => m.PIC_NO == "A1")));
 
                 add.Fill(new { SHELF = "S1" });
@@ -223,7 +206,7 @@ namespace BraleNex.Tests
             }
 
             using var edit = Open<EditPicMst>(("WHSE_NO", "W1"), ("PIC_NO", "A1"));
-            Assert.Equal("u1", edit.Dialogs.Find("input[name=COUNT_USER]").GetAttribute("value"));
+            Assert.Equal("u1", edit.Host.Find("input[name=COUNT_USER]").GetAttribute("value"));
             edit.Fill(new { PIC_STS = "2", REMARK = "recount" });
             edit.Save();
             await edit.Result;

@@ -23,41 +23,8 @@ namespace BraleNex.Tests
             this.app = app;
         }
 
-        /// <summary>
-        /// A page opened as a dialog, as a caller opens it, with the dialog host rendered.
-        /// </summary>
-        private sealed class Dialog : IDisposable
-        {
-            public BunitContext Context;
-            public IRenderedComponent<RadzenDialog> Host;
-            public Task<dynamic> Result;
-
-            public void Fill(object values)
-            {
-                foreach (var property in values.GetType().GetProperties())
-                {
-                    Host.Find($"input[name={property.Name}]").Change(property.GetValue(values).ToString());
-                }
-            }
-
-            public void Save() => Host.Find("form").Submit();
-
-            public void Click(string text) => Host.FindAll("button").Single(b => b.TextContent.Trim() == text).Click();
-
-            public bool IsOpen => Host.FindAll("form").Count > 0;
-
-            public void Dispose() => Context.Dispose();
-        }
-
-        private Dialog Open<TPage>(params (string Name, object Value)[] parameters) where TPage : Microsoft.AspNetCore.Components.ComponentBase
-        {
-            var dialog = new Dialog { Context = app.Render("admin") };
-            dialog.Host = dialog.Context.Render<RadzenDialog>();
-            var service = dialog.Context.Services.GetRequiredService<DialogService>();
-            dialog.Host.InvokeAsync(() => dialog.Result = service.OpenAsync<TPage>("", parameters.ToDictionary(p => p.Name, p => p.Value)));
-            dialog.Host.WaitForElement("form");
-            return dialog;
-        }
+        private DialogHost Open<TPage>(params (string Name, object Value)[] parameters) where TPage : Microsoft.AspNetCore.Components.ComponentBase
+            => DialogHost.Open<TPage>(app, parameters);
 
         private T Row<T>(Func<Mark10Sqlexpress04Context, T> read) => app.Scoped(s => read(s.GetRequiredService<Mark10Sqlexpress04Context>()));
 

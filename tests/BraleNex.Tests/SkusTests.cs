@@ -41,41 +41,8 @@ namespace BraleNex.Tests
 
         private static readonly object SkuFields = new { GTIN_NO = "G-1", STGE_CONDITION = "C1", CAT_GROUP = "CG", XPLANT_STS = "ACT", TRN_USER = "admin", CRT_USER = "admin" };
 
-        /// <summary>
-        /// A page and the dialog host it opens its dialogs in, as the layout holds them.
-        /// </summary>
-        private sealed class Screen : IDisposable
-        {
-            public BunitContext Context;
-            public IRenderedComponent<RadzenDialog> Host;
-            public Task<dynamic> Result;
-
-            public void Fill(params object[] values)
-            {
-                foreach (var property in values.SelectMany(v => v.GetType().GetProperties().Select(p => (p.Name, Value: p.GetValue(v)))))
-                {
-                    Host.Find($"input[name={property.Name}]").Change(property.Value.ToString());
-                }
-            }
-
-            public void Save() => Host.Find("form").Submit();
-
-            public void Click(string text) => Host.FindAll("button").Single(b => b.TextContent.Trim() == text).Click();
-
-            public bool IsOpen => Host.FindAll("form").Count > 0;
-
-            public void Dispose() => Context.Dispose();
-        }
-
-        private Screen Open<TPage>(params (string Name, object Value)[] parameters) where TPage : ComponentBase
-        {
-            var screen = new Screen { Context = app.Render("admin") };
-            screen.Host = screen.Context.Render<RadzenDialog>();
-            var service = screen.Context.Services.GetRequiredService<DialogService>();
-            screen.Host.InvokeAsync(() => screen.Result = service.OpenAsync<TPage>("", parameters.ToDictionary(p => p.Name, p => p.Value)));
-            screen.Host.WaitForElement("form");
-            return screen;
-        }
+        private DialogHost Open<TPage>(params (string Name, object Value)[] parameters) where TPage : ComponentBase
+            => DialogHost.Open<TPage>(app, parameters);
 
         private T Row<T>(Func<Mark10Sqlexpress04Context, T> read) => app.Scoped(s => read(s.GetRequiredService<Mark10Sqlexpress04Context>()));
 
@@ -86,8 +53,7 @@ namespace BraleNex.Tests
         public void TheSkuGridAddsOpensForEditAndDeletesThroughItsDialogs()
         {
             app.Save(Sku("SKU-G01", "Apple"), Sku("SKU-G02", "Banana"));
-            using var screen = new Screen { Context = app.Render("admin") };
-            screen.Host = screen.Context.Render<RadzenDialog>();
+            using var screen = new DialogHost(app);
             var page = screen.Context.Render<SkuMsts>();
             page.WaitForAssertion(() => Assert.Contains("Banana", page.Markup));
 
