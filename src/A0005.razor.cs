@@ -37,22 +37,22 @@ namespace BraleNex.Pages
         void UpdateHeading()
         {
             //判斷參數和是否 Match
-            ProgMsts = db.ProgMst;
+            IQueryable<ProgMst> query = db.ProgMst;
 
             // A null check only: an empty or blank box still adds a filter, and trimmed to empty
             // it matches every row.
             if (Input_PROG_ID != null)
             {
-                ProgMsts = ProgMsts.Where(x => x.ProgId.Contains(Input_PROG_ID.Trim()));
+                query = query.Where(x => x.ProgId.Contains(Input_PROG_ID.Trim()));
             }
 
             if (Input_PROG_NAME != null)
             {
-                ProgMsts = ProgMsts.Where(x => x.ProgName.Contains(Input_PROG_NAME.Trim()));
+                query = query.Where(x => x.ProgName.Contains(Input_PROG_NAME.Trim()));
             }
             // Ordering goes last so it applies after both filters; ProgId is also the row order
             // the numbers in the # column follow.
-            ProgMsts = ProgMsts.OrderBy(x => x.ProgId);
+            ProgMsts = query.OrderBy(x => x.ProgId);
         }
 
     }

@@ -68,13 +68,13 @@ namespace BraleNex.Pages
         protected async Task Button0Click(MouseEventArgs args)
         {
             await DialogService.OpenAsync<AddInDtl>("Add InDtl", null);
-            await Load();
+            await grid0.Reload();
         }
 
         protected async Task Grid0RowSelect(InDtl args)
         {
             await DialogService.OpenAsync<EditInDtl>("Edit InDtl", new Dictionary<string, object> { { "WHSE_NO", args.WHSE_NO }, { "IN_NO", args.IN_NO }, { "IN_LINE", args.IN_LINE } });
-            await Load();
+            await grid0.Reload();
         }
 
         protected async Task GridDeleteButtonClick(MouseEventArgs args, InDtl data)
@@ -84,7 +84,7 @@ namespace BraleNex.Pages
                 if (await DialogService.Confirm("Are you sure you want to delete this record?") == true)
                 {
                     await Mark10Sqlexpress04.DeleteInDtl(data.WHSE_NO, data.IN_NO, data.IN_LINE);
-                    await Load();
+                    await grid0.Reload();
                 }
             }
             catch (Exception)

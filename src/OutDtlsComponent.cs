@@ -68,13 +68,13 @@ namespace BraleNex.Pages
         protected async Task Button0Click(MouseEventArgs args)
         {
             await DialogService.OpenAsync<AddOutDtl>("Add OutDtl", null);
-            await Load();
+            await grid0.Reload();
         }
 
         protected async Task Grid0RowSelect(OutDtl args)
         {
             await DialogService.OpenAsync<EditOutDtl>("Edit OutDtl", new Dictionary<string, object> { { "WHSE_NO", args.WHSE_NO }, { "OUT_NO", args.OUT_NO }, { "OUT_LINE", args.OUT_LINE } });
-            await Load();
+            await grid0.Reload();
         }
 
         protected async Task GridDeleteButtonClick(MouseEventArgs args, OutDtl data)
@@ -84,7 +84,7 @@ namespace BraleNex.Pages
                 if (await DialogService.Confirm("Are you sure you want to delete this record?") == true)
                 {
                     await Mark10Sqlexpress04.DeleteOutDtl(data.WHSE_NO, data.OUT_NO, data.OUT_LINE);
-                    await Load();
+                    await grid0.Reload();
                 }
             }
             catch (Exception)

@@ -49,21 +49,24 @@ namespace BraleNex.Pages
 
         protected async Task Load()
         {
-            progMstsList = (await Mark10Sqlexpress04.GetProgMsts()).ToList();
+            // Refilled in place: a new list would make the grid drop its filter, sort and page.
+            progMstsList ??= new List<ProgMst>();
+            progMstsList.Clear();
+            progMstsList.AddRange(await Mark10Sqlexpress04.GetProgMsts());
         }
 
         protected async Task Button0Click(MouseEventArgs args)
         {
             var dialogResult = await DialogService.OpenAsync<AddProgMst>("Add Prog Mst", null);
             await Load();
-            await InvokeAsync(StateHasChanged);
+            await grid0.Reload();
         }
 
         protected async Task Grid0RowSelect(ProgMst args)
         {
             var dialogResult = await DialogService.OpenAsync<EditProgMst>("Edit Prog Mst", new Dictionary<string, object>() { { "PROG_ID", args.PROG_ID } });
             await Load();
-            await InvokeAsync(StateHasChanged);
+            await grid0.Reload();
         }
 
         protected async Task GridDeleteButtonClick(MouseEventArgs args, ProgMst data)
@@ -76,6 +79,7 @@ namespace BraleNex.Pages
                     if (result != null)
                     {
                         await Load();
+                        await grid0.Reload();
                     }
                 }
             }

@@ -70,7 +70,7 @@ namespace BraleNex.Pages
         {
             var IN_NO = SelectedInMst.IN_NO;
 
-            inDtlsList = AppDb.InDtls.Where(a => a.IN_NO == IN_NO).ToList();
+            inDtlsList = AppDb.InDtls.Where(a => a.IN_NO == IN_NO).OrderBy(a => a.IN_LINE).ToList();
 
             if (inDtlsList.Count == 0) {
                 inSnosList = AppDb.InSnos.Take(0).ToList();
@@ -78,7 +78,7 @@ namespace BraleNex.Pages
             else {
                 var IN_LINE = inDtlsList[0].IN_LINE;
                 
-                inSnosList = AppDb.InSnos.Where(a => a.IN_NO == IN_NO && a.IN_LINE == IN_LINE).ToList();
+                inSnosList = AppDb.InSnos.Where(a => a.IN_NO == IN_NO && a.IN_LINE == IN_LINE).OrderBy(a => a.IN_NO).ThenBy(a => a.IN_LINE).ThenBy(a => a.IN_SNO1).ToList();
             }
         }
         protected async System.Threading.Tasks.Task Grid0RowSelect(BraleNex.Models.Mark10Sqlexpress04.InMst args)

@@ -89,17 +89,24 @@ namespace BraleNex.Tests
         [Fact]
         public async Task InDtlsListsOpensAddAndEditDeletesAfterConfirmAndExports()
         {
-            app.Save(Line("J1", "1", "SKU-J1"), Line("J1", "2", "SKU-J2"));
+            app.Save(Line("J1", "1", "SKU-J1"), Line("J1", "2", "SKU-J2"), Line("J9", "1", "SKU-J9"));
             using var context = app.Render("admin");
             var dialogs = context.Services.GetRequiredService<DialogService>();
             var opened = new List<string>();
             dialogs.OnOpen += (title, type, parameters, options) => opened.Add($"{title} {string.Join("/", parameters?.Values.ToArray() ?? new object[0])}");
             var page = context.Render<InDtls>();
-            Assert.Contains("SKU-J2", page.Markup);
+            Assert.Contains("SKU-J9", page.Markup);
+            var inNoFilter = page.FindAll("thead th").First(th => th.TextContent.Contains("grid0.IN_NO.Title"));
+            inNoFilter.QuerySelector("input.rz-textbox").Change("J1");
+            inNoFilter.QuerySelectorAll("button").First(b => b.TextContent.Contains("Apply")).Click();
+            page.WaitForAssertion(() => Assert.DoesNotContain("SKU-J9", page.Markup));
 
             Click(page, "button", "button0.Text");
             page.FindAll("tbody tr").First(r => r.TextContent.Contains("SKU-J2")).QuerySelector("td").Click();
             Assert.Equal(new[] { "Add InDtl ", "Edit InDtl W1/J1/2" }, opened);
+            await page.InvokeAsync(() => dialogs.Close(null));
+            page.WaitForAssertion(() => Assert.Contains("SKU-J2", page.Markup));
+            Assert.DoesNotContain("SKU-J9", page.Markup);
 
             page.FindAll("tbody tr").First(r => r.TextContent.Contains("SKU-J1")).QuerySelector("button").Click();
             await page.InvokeAsync(() => dialogs.Close(true));
@@ -198,19 +205,20 @@ namespace BraleNex.Tests
         }
 
         [Fact]
-        public void Q040ShowsTheSelectedHeadersLinesAndTheSerialsOfItsFirstLine()
+        public void Q040ShowsTheSelectedHeadersLinesAndTheSerialsOfItsFirstLineInKeyOrder()
         {
-            app.Save(new InMst { WHSE_NO = "W1", IN_NO = "Q1" }, Line("Q1", "1", "SKU-Q1"), Line("Q1", "2", "SKU-Q2"),
-                Serial("Q1", "1", "SN-Q1", "SKU-Q1"), Serial("Q1", "2", "SN-Q2", "SKU-Q2"));
+            // One save each, so the rows are stored out of key order (one save writes them sorted by key).
+            app.Save(new InMst { WHSE_NO = "W1", IN_NO = "Q1" }, Line("Q1", "2", "SKU-Q2"), Serial("Q1", "2", "SN-Q2", "SKU-Q2"), Serial("Q1", "1", "SN-Q1b", "SKU-Q1"));
+            app.Save(Line("Q1", "1", "SKU-Q1"), Serial("Q1", "1", "SN-Q1a", "SKU-Q1"));
             using var context = app.Render("admin");
             var page = context.Render<Q040>();
             page.FindAll("tbody tr").First(r => r.TextContent.Contains("Q1")).QuerySelector("td").Click();
 
+            var shown = (string pattern) => System.Text.RegularExpressions.Regex.Matches(page.Find(".rz-tabview-panels").InnerHtml, pattern).Select(m => m.Value).Distinct().ToArray();
             Click(page, ".rz-tabview-nav a", "TR Items.");
-            page.WaitForAssertion(() => Assert.Contains("SKU-Q2", page.Markup));
+            page.WaitForAssertion(() => Assert.Equal(new[] { "SKU-Q1", "SKU-Q2" }, shown("SKU-Q\\d")));
             Click(page, ".rz-tabview-nav a", "Serial Items.");
-            page.WaitForAssertion(() => Assert.Contains("SN-Q1", page.Markup));
-            Assert.DoesNotContain("SN-Q2", page.Markup);
+            page.WaitForAssertion(() => Assert.Equal(new[] { "SN-Q1a", "SN-Q1b" }, shown("SN-Q\\w+")));
         }
 
         [Fact]

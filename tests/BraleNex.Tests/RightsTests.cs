@@ -108,6 +108,19 @@ namespace BraleNex.Tests
         }
 
         [Fact]
+        public void A0005sNameFilterLeavesOutAProgramWithoutAName()
+        {
+            var nameless = Prog("RN02");
+            nameless.PROG_NAME = null;
+            app.Save(Prog("RN01-nine"), nameless);
+            using var context = app.Render("admin");
+            var a5 = context.Render<A0005>();
+            a5.FindAll("input")[1].Change("nine");
+            Button(a5, "查詢");
+            Assert.Equal(new[] { "RN01-nine" }, a5.FindAll("tr").Skip(1).Select(tr => tr.QuerySelector("td").TextContent).ToArray());
+        }
+
+        [Fact]
         public void Topic1SyncsShowsTheRolesOfAChosenUserAndItsPanelsAddAndEditThroughTheirDialogs()
         {
             app.AddUser("rs1", "pw");
