@@ -78,7 +78,7 @@ namespace BraleNex.Pages
             else {
                 var IN_LINE = inDtlsList[0].IN_LINE;
                 
-                inSnosList = AppDb.InSnos.Where(a => a.IN_NO == IN_NO && a.IN_LINE == IN_LINE).OrderBy(a => a.IN_NO).ThenBy(a => a.IN_LINE).ThenBy(a => a.IN_SNO1).ToList();
+                inSnosList = AppDb.InSnos.Where(a => a.IN_NO == IN_NO && a.IN_LINE == IN_LINE).OrderBy(a => a.IN_SNO1).ToList();
             }
         }
         protected async System.Threading.Tasks.Task Grid0RowSelect(BraleNex.Models.Mark10Sqlexpress04.InMst args)
