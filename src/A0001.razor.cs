@@ -59,7 +59,7 @@ namespace BraleNex.Pages
                 tabs.AddAttribute(10, "ChildContent", (RenderFragment)(content =>
                     AddTable(content, 11, "用戶基本數據", UserColumns, UserMsts, c => new object[]
                     {
-                        c.UserId, c.DeptName, c.UserName, c.UserPswd, c.Telphone, c.Mobile, c.Email, c.Language,
+                        c.UserId, c.DeptName, c.UserName, "********", c.Telphone, c.Mobile, c.Email, c.Language,
                         c.Enable, c.Remark, c.TrnUser, c.TrnDate, c.CrtUser, c.CrtDate, c.PswdDate, c.LastDate
                     })));
                 tabs.CloseComponent();

@@ -87,6 +87,7 @@ namespace BraleNex.Tests
             {
                 var page = Render(context, type);
                 Assert.Contains("Ann IT", page.Markup);
+                Assert.DoesNotContain(">pw<", page.Markup);
                 Tab(page, "群組基本數據");
                 Assert.Contains("A group", page.Markup);
                 Tab(page, "程序清單");
