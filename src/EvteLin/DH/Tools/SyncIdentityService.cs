@@ -84,15 +84,16 @@ namespace EvteLin.DH.Tools
             };
             try
             {
-                // If SaveChanges throws, the new entity stays tracked by this context, so the next
-                // SaveChanges on the same db will try to insert it again.
+                // If SaveChanges throws, the new entity is detached from this context, so the next
+                // SaveChanges on the same db does not try to insert it again.
                 db.AspNetUsers.Add(AU);
                 db.SaveChanges();
                 return true;
             }
             catch (Exception e)
             {
-
+                db.Entry(AU).State = EntityState.Detached;
+                System.Console.WriteLine(e.ToString());
             }
             return false;
         }
@@ -115,7 +116,8 @@ namespace EvteLin.DH.Tools
             }
             catch (Exception e)
             {
-
+                db.Entry(AN).State = EntityState.Detached;
+                System.Console.WriteLine(e.ToString());
             }
             return false;
         }
@@ -156,7 +158,11 @@ namespace EvteLin.DH.Tools
             }
             catch (Exception e)
             {
-
+                foreach (var r in query)
+                {
+                    db.Entry(r).State = EntityState.Unchanged;
+                }
+                System.Console.WriteLine(e.ToString());
             }
             return false;
         }
@@ -179,12 +185,14 @@ namespace EvteLin.DH.Tools
             }
             catch (Exception e)
             {
-
+                db.Entry(AU).State = EntityState.Detached;
+                System.Console.WriteLine(e.ToString());
             }
             return false;
         }
-        public void DeleteAllUserRolesExceptForDefaultAdmin()
+        public bool DeleteAllUserRolesExceptForDefaultAdmin()
         {
+            var done = true;
             // The loop skips no row, so every UserMst user loses all Identity roles before the
             // rebuild.
             List<UserMst> list = db.UserMst.OrderBy(b => b.UserId).ToList();
@@ -192,8 +200,9 @@ namespace EvteLin.DH.Tools
             {
                 // UserMst.UserId is passed where a user name is expected. This matches because the
                 // sync methods create Identity users with UserName set to the grant's UserId.
-                DeleteUserRoleToIdentity(IT.UserId);
+                done = DeleteUserRoleToIdentity(IT.UserId) & done;
             }
+            return done;
         }
         public void EditGroupWrtEnable(string GROUP_ID, string PROG_ID)
         {
@@ -303,18 +312,22 @@ namespace EvteLin.DH.Tools
         }
         public string Task0()
         {
-            // The text returned by SyncProgMst is ignored, so a failed role still lets the later
-            // steps run.
-            SyncProgMst();
+            // If SyncProgMst does not report success, its text is returned and the later steps
+            // do not run.
+            var progResult = SyncProgMst();
+            if (progResult != "(SyncProgMst) 同步 程式 => Identity Role, 完成!")
+            {
+                return progResult;
+            }
             // Order matters here. Roles must exist before any user-role link is added, because
             // AddUserRoleToIdentity looks up the role id by name. Every link is cleared first so
             // that only grants still enabled get rebuilt.
-            DeleteAllUserRolesExceptForDefaultAdmin();
-            SyncProgWrtV2();
-            SyncVUserProgByGroupV3();
-            // The message is returned even if a step stopped early, because the sync methods
-            // return nothing or a text that is not checked here.
-            var ret = "[用戶-程式][群組-程式] 同步完成!";
+            // Every step runs even if an earlier one failed, so that links cleared for some users
+            // are rebuilt; the message tells whether all of them finished.
+            var done = DeleteAllUserRolesExceptForDefaultAdmin();
+            done = SyncProgWrtV2() & done;
+            done = SyncVUserProgByGroupV3() & done;
+            var ret = done ? "[用戶-程式][群組-程式] 同步完成!" : "[用戶-程式][群組-程式] 同步失敗, 請找原因!!!";
             return ret;
         }
         string Task0_BEFORE()
@@ -390,7 +403,7 @@ namespace EvteLin.DH.Tools
             }
             System.Console.WriteLine("(SyncProgWrt) done, 用戶-程式, PROG_WRT 同步到 AspNetUserRoles, 成功!");
         }
-        public void SyncProgWrtV2()
+        public bool SyncProgWrtV2()
         {
             // The WHERE tests on T2 and T3 drop rows with no matching program or user, so both
             // LEFT JOINs act as inner joins. A grant is kept only if the grant, its program and
@@ -419,7 +432,7 @@ namespace EvteLin.DH.Tools
                     if (!aa)
                     {
                         System.Console.WriteLine(IT.UserId + " (SyncProgWrt) 新建 失敗, 退出, 請找原因!!!");
-                        return;
+                        return false;
                     }
                 }
                 // 檢查是否 有被建過 關連
@@ -429,11 +442,12 @@ namespace EvteLin.DH.Tools
                     if (!bb)
                     {
                         System.Console.WriteLine(" (SyncProgWrt) 新建 關連 失敗, 退出, 請找原因!!!");
-                        return;
+                        return false;
                     }
                 }
             }
             System.Console.WriteLine("(SyncProgWrtV2 該筆必需ENALBE, 同時 用戶必需ENABLE) done, 用戶-程式, PROG_WRT 同步到 AspNetUserRoles, 成功!");
+            return true;
         }
 
         public IEnumerable<SYNC_SRC> GetSyncSrc()
@@ -578,7 +592,7 @@ namespace EvteLin.DH.Tools
             }
             System.Console.WriteLine("(SyncVUserProgByGroup) done, 透過群組 同步到 AspNetUserRoles, 成功!");
         }
-        public void SyncVUserProgByGroupV3()
+        public bool SyncVUserProgByGroupV3()
         {
             // An inner join on USER_MST and PROG_MST keeps only view rows whose user and program
             // are both 'Y'. Group and grant flags are not checked here.
@@ -604,7 +618,7 @@ namespace EvteLin.DH.Tools
                     if (!aa)
                     {
                         System.Console.WriteLine(IT.UserId + " (SyncVUserProgByGroup)新建 失敗, 退出, 請找原因!!!");
-                        return;
+                        return false;
                     }
                 }
                 // 檢查是否 有被建過 關連
@@ -614,11 +628,12 @@ namespace EvteLin.DH.Tools
                     if (!bb)
                     {
                         System.Console.WriteLine(" (SyncVUserProgByGroup)新建 關連 失敗, 退出, 請找原因!!!");
-                        return;
+                        return false;
                     }
                 }
             }
             System.Console.WriteLine("(SyncVUserProgByGroup) done, 透過群組 同步到 AspNetUserRoles, 成功!");
+            return true;
         }
         public void SyncVUserProgByGroupV2()
         {
