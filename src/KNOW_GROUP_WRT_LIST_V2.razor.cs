@@ -36,6 +36,7 @@ namespace BraleNex.Pages
         //         USERID 变化 会有变化...
         //
         int ROLE_CNT;
+        string loadedUserId;
         IEnumerable<SYNC_SRC> ListX;
         IEnumerable<SYNC_NAME_CNT> CntList;
 
@@ -385,11 +386,13 @@ namespace BraleNex.Pages
         }
 
         /// <summary>
-        /// All lists are loaded synchronously on the circuit thread, once per page load; since
+        /// All lists are loaded synchronously on the circuit thread, once per page load and again
+        /// whenever USER_ID changes; since
         /// every dialog ends in a forced reload, this is the only place the data is refreshed.
         /// </summary>
         protected override void OnInitialized()
         {
+            loadedUserId = USER_ID;
             // ListX and ROLE_CNT are filled here but nothing on this page renders them.
             var L1 = SyncIdentityService.GetSyncSrc_PROG_WRT(USER_ID);
             ListX = L1.OrderBy(x => x.PROG_ID).ToList();
@@ -414,6 +417,15 @@ namespace BraleNex.Pages
             // identity user name for any role to show.
             List4 = Context.VUserRole.Where(x => x.UserName == USER_ID).OrderBy(x => x.RoleName).ToList();
             ListProgWrt = Context.ProgWrt.Where(x => x.UserId == USER_ID).OrderBy(x => x.ProgId).ToList();
+        }
+
+        protected override void OnParametersSet()
+        {
+            base.OnParametersSet();
+            if (USER_ID != loadedUserId)
+            {
+                OnInitialized();
+            }
         }
 
 
