@@ -15,6 +15,7 @@ namespace BraleNex.Pages
     public class KNOW_GROUP_WRT_LIST : WelcomeComponent
     {
         int ROLE_CNT;
+        string loadedUserId;
         // 由瀏覽器進來，需要帶入USER_ID
         [Parameter]
         public string USER_ID { get; set; }
@@ -342,6 +343,7 @@ namespace BraleNex.Pages
 
         protected override void OnInitialized()
         {
+            loadedUserId = USER_ID;
             // 讀取 PROG_ID 
             var ret = SyncIdentityService.GetSyncSrc_PROG_WRT(USER_ID);
             ListX = ret.OrderBy(x => x.PROG_ID).ToList();
@@ -368,6 +370,15 @@ namespace BraleNex.Pages
             // 讀取 ProgWrt
             ListProgWrt = Context.ProgWrt.Where(x => x.UserId == USER_ID).OrderBy(x => x.ProgId).ToList();
 
+        }
+
+        protected override void OnParametersSet()
+        {
+            base.OnParametersSet();
+            if (USER_ID != loadedUserId)
+            {
+                OnInitialized();
+            }
         }
 
         // 回傳Task，不然StateHasChanged()後不會自動刷新畫面，需要強制reload才行

@@ -31,6 +31,7 @@ namespace BraleNex.Pages
         IEnumerable<VUserRole> List4 { get; set; }
 
         int ROLE_CNT;
+        string loadedUserId;
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -196,6 +197,7 @@ namespace BraleNex.Pages
 
         protected override void OnInitialized()
         {
+            loadedUserId = USER_ID;
             // PROG_WRT * Program - Role
 
             var r = SyncIdentityService.GetSyncSrc_PROG_WRT(USER_ID);
@@ -215,6 +217,15 @@ namespace BraleNex.Pages
 
             /// VUserRole
             List4 = Context.VUserRole.Where(x => x.UserName == USER_ID).OrderBy(x => x.RoleName).ToList();
+        }
+
+        protected override void OnParametersSet()
+        {
+            base.OnParametersSet();
+            if (USER_ID != loadedUserId)
+            {
+                OnInitialized();
+            }
         }
 
         protected async Task ToEdit2(string PROG_ID)
