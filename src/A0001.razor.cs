@@ -79,7 +79,7 @@ namespace BraleNex.Pages
                 tabs.AddAttribute(42, "ChildContent", (RenderFragment)(content =>
                     AddTable(content, 43, "程序清單", ProgColumns, ProgMsts, c => new object[]
                     {
-                        c.ProgId, c.ProgName, c.ProgType, c.ParentId, c.ProgNode, c.ProgPath, (object)c.ProgSno, c.Enable,
+                        c.ProgId, c.ProgName, c.ProgType, c.ParentId, c.ProgNode, c.ProgPath, c.ProgSno, c.Enable,
                         c.Remark, c.TrnUser, c.TrnDate, c.CrtUser, c.CrtDate, c.TwName, c.CnName, c.ThName, c.VnName
                     })));
                 tabs.CloseComponent();

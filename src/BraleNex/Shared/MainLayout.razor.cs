@@ -116,29 +116,29 @@ namespace BraleNex.Shared
                 // Copied to a local so the child fragment captures this group's pages; the
                 // fragment runs later, when the panel menu renders.
                 var pages = group.Pages;
-                AddMenuItem(menu, "tab", null, (string)L[group.TextKey], Security.IsInRole(group.Role), items =>
+                AddMenuItem(menu, "tab", null, L[group.TextKey], Security.IsInRole(group.Role), items =>
                 {
                     foreach (var page in pages)
                     {
                         // Each page code doubles as its route, its role name and the prefix of its
                         // localization key, so "P010" needs a "P010" role and a "P010.Text"
                         // resource entry.
-                        AddMenuItem(items, "loyalty", page, (string)L[page + ".Text"], Security.IsInRole(page), null);
+                        AddMenuItem(items, "loyalty", page, L[page + ".Text"], Security.IsInRole(page), null);
                     }
                 });
             }
 
             // Visible to every user through the "Everybody" role, so signed-out visitors can reach
             // the login page.
-            AddMenuItem(menu, "login", "login", (string)L["panelmenu0.login.Text"], Security.IsInRole("Everybody"), null);
-            AddMenuItem(menu, "admin_panel_settings", null, (string)L["panelmenu0.aspNetIdentity.Text"], Security.IsInRole("Admin"), items =>
+            AddMenuItem(menu, "login", "login", L["panelmenu0.login.Text"], Security.IsInRole("Everybody"), null);
+            AddMenuItem(menu, "admin_panel_settings", null, L["panelmenu0.aspNetIdentity.Text"], Security.IsInRole("Admin"), items =>
             {
                 // No visibility is passed, so these entries follow the visibility of the enclosing
                 // Admin group alone.
-                AddMenuItem(items, "supervised_user_circle", "application-users", (string)L["application-users.Text"], null, null);
-                AddMenuItem(items, "sync_alt", "syncidentity", (string)L["syncidentity.Text"], null, null);
+                AddMenuItem(items, "supervised_user_circle", "application-users", L["application-users.Text"], null, null);
+                AddMenuItem(items, "sync_alt", "syncidentity", L["syncidentity.Text"], null, null);
             });
-            AddMenuItem(menu, "exit_to_app", "profile", (string)L["panelmenu0.profile.Text"], Security.IsInRole("Authenticated"), null);
+            AddMenuItem(menu, "exit_to_app", "profile", L["panelmenu0.profile.Text"], Security.IsInRole("Authenticated"), null);
         }
 
         /// <summary>
