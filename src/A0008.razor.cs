@@ -49,10 +49,10 @@ namespace BraleNex.Pages
         private string InputValue { set; get; }
         private void PageChanged(PagerEventArgs args)
         {
-            alarmDefs = GetOrders(args.Skip, args.Top);
+            alarmDefs = GetAlarmDefs(args.Skip, args.Top);
         }
 
-        IEnumerable<AlarmDef> GetOrders(int skip, int take)
+        IEnumerable<AlarmDef> GetAlarmDefs(int skip, int take)
         {
             return AppDb.AlarmDefs.Skip(skip).Take(take).ToList();
         }
@@ -60,7 +60,7 @@ namespace BraleNex.Pages
         protected override void OnInitialized()
         {
             count = AppDb.AlarmDefs.Count();
-            alarmDefs = GetOrders(0, pageSize);
+            alarmDefs = GetAlarmDefs(0, pageSize);
 
 
             // Replaced at once by UpdateHeading, which builds the same ordering with the filters
