@@ -23,7 +23,7 @@ namespace BraleNex.Pages
     {
 
         /// <summary>
-        /// These hold deferred queries; UpdateHeading replaces UserMsts with a new query, and the
+        /// These hold deferred queries; ApplyFilters replaces UserMsts with a new query, and the
         /// next render runs it.
         /// </summary>
         IQueryable<UserMst> UserMsts;
@@ -66,7 +66,7 @@ namespace BraleNex.Pages
         /// Called by the query button. Because the callback is created with this page as receiver,
         /// Blazor re-renders the page after it returns, which runs the new query.
         /// </summary>
-        void UpdateHeading()
+        void ApplyFilters()
         {
 
             if(InputValue != null) {
@@ -150,7 +150,7 @@ namespace BraleNex.Pages
                     tab.OpenElement(26, "button");
                     // The button only rebuilds the query; the table below shows the result on the
                     // re-render that follows.
-                    tab.AddAttribute(27, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, UpdateHeading));
+                    tab.AddAttribute(27, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, ApplyFilters));
                     tab.AddMarkupContent(28, "\r\n                        查詢\r\n                    ");
                     tab.CloseElement();
                     tab.AddMarkupContent(29, "\r\n                 <hr>\r\n                    ");

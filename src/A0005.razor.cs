@@ -34,7 +34,7 @@ namespace BraleNex.Pages
 
         }
 
-        void UpdateHeading()
+        void ApplyFilters()
         {
             //判斷參數和是否 Match
             IQueryable<ProgMst> query = db.ProgMst;

@@ -53,7 +53,7 @@ namespace BraleNex.Pages
 
             // Runs with both inputs null, so no filter is added and this replaces the query set
             // just above with the same ordered full list.
-            UpdateHeading();
+            ApplyFilters();
 
         }
         protected override void OnAfterRender(bool firstRender)
@@ -64,7 +64,7 @@ namespace BraleNex.Pages
             {
                 // Rebuilding the query on the first render needs StateHasChanged, because changes
                 // made in OnAfterRender do not re-render the page by themselves.
-                UpdateHeading();
+                ApplyFilters();
                 StateHasChanged();
             }
         }
@@ -125,7 +125,7 @@ namespace BraleNex.Pages
 
         }
 
-        void UpdateHeading()
+        void ApplyFilters()
         {
             //判斷參數和是否 Match
             IQueryable<ProgMst> query = db.ProgMst;

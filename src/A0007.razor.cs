@@ -79,7 +79,7 @@ namespace BraleNex.Pages
                     content.CloseElement();
                     content.AddMarkupContent(20, "\r\n                    ");
                     content.OpenElement(21, "button");
-                    content.AddAttribute(22, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, UpdateHeading));
+                    content.AddAttribute(22, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, ApplyFilters));
                     content.AddMarkupContent(23, "\r\n                        Query\r\n                    ");
                     content.CloseElement();
                     content.AddMarkupContent(24, "\r\n\r\n\r\n                    ");
@@ -159,12 +159,12 @@ namespace BraleNex.Pages
 
         protected override void OnInitialized()
         {
-            // UpdateHeading below replaces this assignment at once. It starts from the same table
+            // ApplyFilters below replaces this assignment at once. It starts from the same table
             // with no filters and the same ordering.
             ProgMsts = db.ProgMst.OrderBy(x => x.ProgId);
 
 
-            UpdateHeading();
+            ApplyFilters();
         }
 
         protected override void OnAfterRender(bool firstRender)
@@ -172,7 +172,7 @@ namespace BraleNex.Pages
             base.OnAfterRender(firstRender);
             if (firstRender)
             {
-                UpdateHeading();
+                ApplyFilters();
                 StateHasChanged();
             }
         }
@@ -258,7 +258,7 @@ namespace BraleNex.Pages
 
         }
 
-        private void UpdateHeading()
+        private void ApplyFilters()
         {
             // The query is rebuilt from the whole table each time, so filters from an earlier
             // query do not stack onto the new one.

@@ -63,10 +63,10 @@ namespace BraleNex.Pages
             alarmDefs = GetAlarmDefs(0, pageSize);
 
 
-            // Replaced at once by UpdateHeading, which builds the same ordering with the filters
+            // Replaced at once by ApplyFilters, which builds the same ordering with the filters
             // applied.
             ProgMsts = db.ProgMst.OrderBy(x => x.ProgId);
-            UpdateHeading();
+            ApplyFilters();
         }
 
         protected override void OnAfterRender(bool firstRender)
@@ -74,7 +74,7 @@ namespace BraleNex.Pages
             base.OnAfterRender(firstRender);
             if (firstRender)
             {
-                UpdateHeading();
+                ApplyFilters();
                 StateHasChanged();
             }
         }
@@ -129,7 +129,7 @@ namespace BraleNex.Pages
         /// Null inputs skip their filter, but an empty or blank input still filters by "", which
         /// matches every row.
         /// </summary>
-        private void UpdateHeading()
+        private void ApplyFilters()
         {
             IQueryable<DHModels.ProgMst> query = db.ProgMst;
 
