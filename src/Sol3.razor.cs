@@ -129,9 +129,9 @@ namespace BraleNex.Pages
                         // Each option uses the user name as both text and value, so the selection
                         // is matched against UserName, not UserId. Distinct collapses users that
                         // share a name, because the count list is grouped by id and name.
-                        content.AddAttribute(37, "Data", ListVUserRoleCnt.Select(c => new { CompanyName = c.NAME, CustomerID = c.NAME }).Distinct());
-                        content.AddAttribute(38, "TextProperty", "CompanyName");
-                        content.AddAttribute(39, "ValueProperty", "CustomerID");
+                        content.AddAttribute(37, "Data", ListVUserRoleCnt.Select(c => new { UserName = c.NAME }).Distinct());
+                        content.AddAttribute(38, "TextProperty", "UserName");
+                        content.AddAttribute(39, "ValueProperty", "UserName");
                         // The lambda discards the returned value, so OnChange runs synchronously
                         // within the event callback, and the component re-renders after the
                         // callback completes.
