@@ -177,7 +177,7 @@ namespace BraleNex.Tests
             Fill(add.Find("form"), ("USER_ID", "new1"), ("USER_NAME", "New One"), ("USER_PSWD", "secret"), ("ENABLE", "Y"), ("TRN_USER", "admin"), ("CRT_USER", "admin"));
             Submit(add);
             app.Grant("new1", "S050");
-            app.Scoped(s => s.GetRequiredService<SyncIdentityService>().Task0());
+            app.Scoped(s => s.GetRequiredService<SyncIdentityService>().SyncAll());
             var client = await app.SignIn("new1", "secret");
             Assert.Contains("S050 Page", await client.GetStringAsync("/S050"));
 

@@ -168,7 +168,7 @@ namespace BraleNex.Tests
             app.AddUser("ru1", "pw");
             app.Grant("ru1", "C010");
             app.Grant("ru1", "C020");
-            app.Scoped(s => s.GetRequiredService<EvteLin.DH.Tools.SyncIdentityService>().Task0());
+            app.Scoped(s => s.GetRequiredService<EvteLin.DH.Tools.SyncIdentityService>().SyncAll());
             using var context = app.Render("admin");
             var page = context.Render<COMP_USER_ROLE>();
             Assert.Contains("ru1/2", RoleRows(page, 0));

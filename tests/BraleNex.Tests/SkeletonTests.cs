@@ -132,7 +132,7 @@ namespace BraleNex.Tests
 
             var roles = app.Scoped(services =>
             {
-                services.GetRequiredService<SyncIdentityService>().Task0();
+                services.GetRequiredService<SyncIdentityService>().SyncAll();
                 return services.GetRequiredService<DHDBContext>().VUserRole
                     .Where(r => r.UserName == "rule1" || r.UserName == "rule2")
                     .Select(r => r.UserName + ":" + r.RoleName).ToList();

@@ -310,7 +310,7 @@ namespace EvteLin.DH.Tools
                 db.SaveChanges();
             }
         }
-        public string Task0()
+        public string SyncAll()
         {
             // If SyncProgMst does not report success, its text is returned and the later steps
             // do not run.
@@ -330,7 +330,7 @@ namespace EvteLin.DH.Tools
             var ret = done ? "[用戶-程式][群組-程式] 同步完成!" : "[用戶-程式][群組-程式] 同步失敗, 請找原因!!!";
             return ret;
         }
-        string Task0_BEFORE()
+        string SyncAll_BEFORE()
         {
             SyncProgMst();
             DeleteAllUserRolesExceptForDefaultAdmin();
@@ -354,8 +354,8 @@ namespace EvteLin.DH.Tools
                     // 檢查是否 有被建過 role name
                     if (!IsRoleInIdentity(IT.ProgId))
                     {
-                        var rr = AddRoleToIdentity(IT.ProgId);
-                        if (!rr)
+                        var roleAdded = AddRoleToIdentity(IT.ProgId);
+                        if (!roleAdded)
                         {
                             System.Console.WriteLine(IT.ProgId + " 新建 Role 失敗, 退出, 請找原因!!!");
                             var ResultSTR = IT.ProgId + " 新建 Role 失敗, 退出, 請找原因!!!";
@@ -383,8 +383,8 @@ namespace EvteLin.DH.Tools
             {
                 if (!IsUserInIdentity(IT.UserId))
                 {
-                    var aa = AddUserToIdentity(IT.UserId);
-                    if (!aa)
+                    var userAdded = AddUserToIdentity(IT.UserId);
+                    if (!userAdded)
                     {
                         System.Console.WriteLine(IT.UserId + " (SyncProgWrt) 新建 失敗, 退出, 請找原因!!!");
                         return;
@@ -393,8 +393,8 @@ namespace EvteLin.DH.Tools
                 // 檢查是否 有被建過 關連
                 if (!IsUserRoleInIdentity(IT.UserId, IT.ProgId))
                 {
-                    var bb = AddUserRoleToIdentity(IT.UserId, IT.ProgId);
-                    if (!bb)
+                    var linkAdded = AddUserRoleToIdentity(IT.UserId, IT.ProgId);
+                    if (!linkAdded)
                     {
                         System.Console.WriteLine(" (SyncProgWrt) 新建 關連 失敗, 退出, 請找原因!!!");
                         return;
@@ -428,8 +428,8 @@ namespace EvteLin.DH.Tools
             {
                 if (!IsUserInIdentity(IT.UserId))
                 {
-                    var aa = AddUserToIdentity(IT.UserId);
-                    if (!aa)
+                    var userAdded = AddUserToIdentity(IT.UserId);
+                    if (!userAdded)
                     {
                         System.Console.WriteLine(IT.UserId + " (SyncProgWrt) 新建 失敗, 退出, 請找原因!!!");
                         return false;
@@ -438,8 +438,8 @@ namespace EvteLin.DH.Tools
                 // 檢查是否 有被建過 關連
                 if (!IsUserRoleInIdentity(IT.UserId, IT.ProgId))
                 {
-                    var bb = AddUserRoleToIdentity(IT.UserId, IT.ProgId);
-                    if (!bb)
+                    var linkAdded = AddUserRoleToIdentity(IT.UserId, IT.ProgId);
+                    if (!linkAdded)
                     {
                         System.Console.WriteLine(" (SyncProgWrt) 新建 關連 失敗, 退出, 請找原因!!!");
                         return false;
@@ -540,8 +540,8 @@ namespace EvteLin.DH.Tools
             {
                 if (!IsUserInIdentity(IT.UserId))
                 {
-                    var aa = AddUserToIdentity(IT.UserId);
-                    if (!aa)
+                    var userAdded = AddUserToIdentity(IT.UserId);
+                    if (!userAdded)
                     {
                         System.Console.WriteLine(IT.UserId + " (SyncProgWrt) 新建 失敗, 退出, 請找原因!!!");
                         return;
@@ -550,8 +550,8 @@ namespace EvteLin.DH.Tools
                 // 檢查是否 有被建過 關連
                 if (!IsUserRoleInIdentity(IT.UserId, IT.ProgId))
                 {
-                    var bb = AddUserRoleToIdentity(IT.UserId, IT.ProgId);
-                    if (!bb)
+                    var linkAdded = AddUserRoleToIdentity(IT.UserId, IT.ProgId);
+                    if (!linkAdded)
                     {
                         System.Console.WriteLine(" (SyncProgWrt) 新建 關連 失敗, 退出, 請找原因!!!");
                         return;
@@ -572,8 +572,8 @@ namespace EvteLin.DH.Tools
             {
                 if (!IsUserInIdentity(IT.UserId))
                 {
-                    var aa = AddUserToIdentity(IT.UserId);
-                    if (!aa)
+                    var userAdded = AddUserToIdentity(IT.UserId);
+                    if (!userAdded)
                     {
                         System.Console.WriteLine(IT.UserId + " (SyncVUserProgByGroup)新建 失敗, 退出, 請找原因!!!");
                         return;
@@ -582,8 +582,8 @@ namespace EvteLin.DH.Tools
                 // 檢查是否 有被建過 關連
                 if (!IsUserRoleInIdentity(IT.UserId, IT.ProgId))
                 {
-                    var bb = AddUserRoleToIdentity(IT.UserId, IT.ProgId);
-                    if (!bb)
+                    var linkAdded = AddUserRoleToIdentity(IT.UserId, IT.ProgId);
+                    if (!linkAdded)
                     {
                         System.Console.WriteLine(" (SyncVUserProgByGroup)新建 關連 失敗, 退出, 請找原因!!!");
                         return;
@@ -614,8 +614,8 @@ namespace EvteLin.DH.Tools
             {
                 if (!IsUserInIdentity(IT.UserId))
                 {
-                    var aa = AddUserToIdentity(IT.UserId);
-                    if (!aa)
+                    var userAdded = AddUserToIdentity(IT.UserId);
+                    if (!userAdded)
                     {
                         System.Console.WriteLine(IT.UserId + " (SyncVUserProgByGroup)新建 失敗, 退出, 請找原因!!!");
                         return false;
@@ -624,8 +624,8 @@ namespace EvteLin.DH.Tools
                 // 檢查是否 有被建過 關連
                 if (!IsUserRoleInIdentity(IT.UserId, IT.ProgId))
                 {
-                    var bb = AddUserRoleToIdentity(IT.UserId, IT.ProgId);
-                    if (!bb)
+                    var linkAdded = AddUserRoleToIdentity(IT.UserId, IT.ProgId);
+                    if (!linkAdded)
                     {
                         System.Console.WriteLine(" (SyncVUserProgByGroup)新建 關連 失敗, 退出, 請找原因!!!");
                         return false;
@@ -649,8 +649,8 @@ namespace EvteLin.DH.Tools
                 {
                     if (!IsUserInIdentity(IT.UserId))
                     {
-                        var aa = AddUserToIdentity(IT.UserId);
-                        if (!aa)
+                        var userAdded = AddUserToIdentity(IT.UserId);
+                        if (!userAdded)
                         {
                             System.Console.WriteLine(IT.UserId + " (SyncVUserProgByGroup)新建 失敗, 退出, 請找原因!!!");
                             return;
@@ -659,8 +659,8 @@ namespace EvteLin.DH.Tools
                     // 檢查是否 有被建過 關連
                     if (!IsUserRoleInIdentity(IT.UserId, IT.ProgId))
                     {
-                        var bb = AddUserRoleToIdentity(IT.UserId, IT.ProgId);
-                        if (!bb)
+                        var linkAdded = AddUserRoleToIdentity(IT.UserId, IT.ProgId);
+                        if (!linkAdded)
                         {
                             System.Console.WriteLine(" (SyncVUserProgByGroup)新建 關連 失敗, 退出, 請找原因!!!");
                             return;
