@@ -87,7 +87,7 @@ namespace BraleNex
             var last = Context.PicMsts.Where(p => p.PIC_NO.StartsWith(prefix) && p.PIC_NO.Length == 10).Max(p => p.PIC_NO);
             var picMst = new PicMst
             {
-                WHSE_NO = rows[0].WHSE_NO, PIC_NO = prefix + ((last == null ? 0 : int.Parse(last.Substring(6))) + 1).ToString("0000"),
+                WHSE_NO = rows[0].WHSE_NO, PIC_NO = prefix + ((last == null ? 0 : int.Parse(last.Substring(prefix.Length))) + 1).ToString("0000"),
                 PIC_GROUP = picGroup, PIC_TYPE = "C010", PLANT = rows[0].PLANT, STGE_LOC = rows[0].STGE_LOC, COUNT_USER = user, SHELF = "",
                 CREATEUSER = user, CREATEDATE = now.ToString("yyyy/MM/dd"), CREATETIME = now.ToString("HH:mm:ss"), PIC_STS = "0",
                 TRN_USER = user, TRN_DATE = time, CRT_USER = user, CRT_DATE = time,
