@@ -4,7 +4,6 @@ using System.Linq;
 using System.Net;
 using System.Text.Json;
 using System.Threading.Tasks;
-using Bunit.TestDoubles;
 using BraleNex.Data;
 using BraleNex.Models.Mark10Sqlexpress04;
 using DocumentFormat.OpenXml.Packaging;
@@ -57,7 +56,7 @@ namespace BraleNex.Tests
             var client = await app.SignIn("admin", "admin123");
             using var context = app.Render("admin");
             var service = context.Services.GetRequiredService<Mark10Sqlexpress04Service>();
-            var navigation = (BunitNavigationManager)context.Services.GetRequiredService<NavigationManager>();
+            var navigation = context.Services.GetRequiredService<NavigationManager>();
             var query = new Query { Filter = "WHSE_NO == \"W1\"", OrderBy = "IN_NO desc", Select = "WHSE_NO,IN_NO" };
 
             await service.ExportInMstsToCSV(query, "In Msts");
