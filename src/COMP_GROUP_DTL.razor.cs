@@ -167,7 +167,7 @@ namespace BraleNex.Pages
       {
           // The dialog result is ignored; the page reloads whether the dialog was saved or
           // cancelled.
-          var xx = await DialogService.OpenAsync<BraleNex.Pages.EditUserMst>("Edit USER MST", new Dictionary<string, object> { { "USER_ID", USER_ID } });
+          await DialogService.OpenAsync<BraleNex.Pages.EditUserMst>("Edit USER MST", new Dictionary<string, object> { { "USER_ID", USER_ID } });
 
           await InvokeAsync(() =>
           {
@@ -182,7 +182,7 @@ namespace BraleNex.Pages
 
       protected async Task ToEdit(string PROG_ID)
       {
-          var xx = await DialogService.OpenAsync<BraleNex.Pages.EditProgMstPage>("Edit PROG MST", new Dictionary<string, object> { { "PROG_ID", PROG_ID } });
+          await DialogService.OpenAsync<BraleNex.Pages.EditProgMstPage>("Edit PROG MST", new Dictionary<string, object> { { "PROG_ID", PROG_ID } });
 
           await InvokeAsync(() =>
           {
@@ -193,7 +193,7 @@ namespace BraleNex.Pages
       }
       protected async Task ToEditProgWrt(string USER_ID, string PROG_ID)
       {
-          var xx = await DialogService.OpenAsync<BraleNex.Pages.EditProgWrt>("Edit Prog Wrt", new Dictionary<string, object> { { "USER_ID", USER_ID }, { "PROG_ID", PROG_ID } });
+          await DialogService.OpenAsync<BraleNex.Pages.EditProgWrt>("Edit Prog Wrt", new Dictionary<string, object> { { "USER_ID", USER_ID }, { "PROG_ID", PROG_ID } });
 
           await InvokeAsync(() =>
           {
@@ -205,7 +205,7 @@ namespace BraleNex.Pages
 
       protected async Task ToEditGroupWrt(string GROUP_ID, string PROG_ID)
       {
-          var xx = await DialogService.OpenAsync<BraleNex.Pages.EditGroupWrt>("Edit GROUP WRT", new Dictionary<string, object> { { "GROUP_ID", GROUP_ID }, { "PROG_ID", PROG_ID } });
+          await DialogService.OpenAsync<BraleNex.Pages.EditGroupWrt>("Edit GROUP WRT", new Dictionary<string, object> { { "GROUP_ID", GROUP_ID }, { "PROG_ID", PROG_ID } });
 
           await InvokeAsync(() =>
           {
@@ -225,7 +225,7 @@ namespace BraleNex.Pages
           // persists even if the dialog is then cancelled.
           SyncIdentityService.EditGroupDtlEnable(GROUP_ID, USER_ID);
 
-          var xx = await DialogService.OpenAsync<BraleNex.Pages.EditGroupDtl>("Edit GROUP DTL", new Dictionary<string, object> { { "GROUP_ID", GROUP_ID },{ "USER_ID", USER_ID } });
+          await DialogService.OpenAsync<BraleNex.Pages.EditGroupDtl>("Edit GROUP DTL", new Dictionary<string, object> { { "GROUP_ID", GROUP_ID },{ "USER_ID", USER_ID } });
 
           await InvokeAsync(() =>
           {
@@ -237,7 +237,7 @@ namespace BraleNex.Pages
       
       protected async Task ToEditGroupMst(string GROUP_ID)
       {
-          var xx = await DialogService.OpenAsync<BraleNex.Pages.EditGroupMst>("Edit GROUP MST", new Dictionary<string, object> { { "GROUP_ID", GROUP_ID } });
+          await DialogService.OpenAsync<BraleNex.Pages.EditGroupMst>("Edit GROUP MST", new Dictionary<string, object> { { "GROUP_ID", GROUP_ID } });
 
           await InvokeAsync(() =>
           {
@@ -249,7 +249,7 @@ namespace BraleNex.Pages
 
       protected async Task ToAddGroupWrt()
       {
-          var xx = await DialogService.OpenAsync<BraleNex.Pages.AddGroupWrt>("Add GROUP WRT", new Dictionary<string, object> { 
+          await DialogService.OpenAsync<BraleNex.Pages.AddGroupWrt>("Add GROUP WRT", new Dictionary<string, object> { 
           });
 
           await InvokeAsync(() =>
@@ -262,7 +262,7 @@ namespace BraleNex.Pages
 
       protected async Task ToAddGroupDtl()
       {
-          var xx = await DialogService.OpenAsync<BraleNex.Pages.AddGroupDtl>("Add GROUP DTL", new Dictionary<string, object> { 
+          await DialogService.OpenAsync<BraleNex.Pages.AddGroupDtl>("Add GROUP DTL", new Dictionary<string, object> { 
           });
 
           await InvokeAsync(() =>
@@ -275,7 +275,7 @@ namespace BraleNex.Pages
       
       protected async Task ToAddGroupDtlV2()
       {
-          var xx = await DialogService.OpenAsync<BraleNex.Pages.AddGroupDtl>("Add GROUP DTL 快速版本", new Dictionary<string, object> { 
+          await DialogService.OpenAsync<BraleNex.Pages.AddGroupDtl>("Add GROUP DTL 快速版本", new Dictionary<string, object> { 
           });
 
           await InvokeAsync(() =>
@@ -288,7 +288,7 @@ namespace BraleNex.Pages
       
       protected async Task ToAddGroupMst()
       {
-          var xx = await DialogService.OpenAsync<BraleNex.Pages.AddGroupMst>("Add GROUP MST", new Dictionary<string, object> { 
+          await DialogService.OpenAsync<BraleNex.Pages.AddGroupMst>("Add GROUP MST", new Dictionary<string, object> { 
           });
 
           await InvokeAsync(() =>
