@@ -387,8 +387,8 @@ namespace BraleNex.Pages
 
         /// <summary>
         /// All lists are loaded synchronously on the circuit thread, once per page load and again
-        /// whenever USER_ID changes; since
-        /// every dialog ends in a forced reload, this is the only place the data is refreshed.
+        /// whenever USER_ID changes; since every dialog ends in a forced reload, this is the only
+        /// place the data is refreshed.
         /// </summary>
         protected override void OnInitialized()
         {
