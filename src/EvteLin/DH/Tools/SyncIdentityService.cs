@@ -14,6 +14,7 @@ namespace EvteLin.DH.Tools
     public class SyncIdentityService
     {
         private readonly DHDBContext db;
+        private const string ProgMstSynced = "(SyncProgMst) 同步 程式 => Identity Role, 完成!";
         public SyncIdentityService(DHDBContext ctx)
         {
             db = ctx;
@@ -315,7 +316,7 @@ namespace EvteLin.DH.Tools
             // If SyncProgMst does not report success, its text is returned and the later steps
             // do not run.
             var progResult = SyncProgMst();
-            if (progResult != "(SyncProgMst) 同步 程式 => Identity Role, 完成!")
+            if (progResult != ProgMstSynced)
             {
                 return progResult;
             }
@@ -363,8 +364,8 @@ namespace EvteLin.DH.Tools
                         }
                     }
                 }
-                System.Console.WriteLine("(SyncProgMst) 同步 程式 => Identity Role, 完成!");
-                var ResultStr = "(SyncProgMst) 同步 程式 => Identity Role, 完成!";
+                System.Console.WriteLine(ProgMstSynced);
+                var ResultStr = ProgMstSynced;
                 return ResultStr;
             }
             catch (Exception e)
