@@ -141,9 +141,9 @@ namespace BraleNex.Pages
                     __builder3.AddAttribute(95, "MaxLength", (long?)50L);
                     __builder3.AddAttribute(96, "style", "display: block; width: 100%");
                     __builder3.AddAttribute(97, "Name", "USER_PSWD");
-                    __builder3.AddAttribute(98, "Value", usermst.USER_PSWD);
-                    __builder3.AddAttribute(99, "ValueChanged", EventCallback.Factory.Create<string>(this, __value => usermst.USER_PSWD = __value));
-                    __builder3.AddAttribute(100, "ValueExpression", (Expression<Func<string>>)(() => usermst.USER_PSWD));
+                    __builder3.AddAttribute(98, "Value", password);
+                    __builder3.AddAttribute(99, "ValueChanged", EventCallback.Factory.Create<string>(this, __value => password = __value));
+                    __builder3.AddAttribute(100, "ValueExpression", (Expression<Func<string>>)(() => password));
                     __builder3.CloseComponent();
                     __builder3.AddMarkupContent(101, "\n                ");
                     __builder3.OpenComponent<RadzenRequiredValidator>(102);

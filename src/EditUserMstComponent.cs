@@ -33,6 +33,11 @@ namespace BraleNex.Pages
 
         protected UserMst usermst;
 
+        // The stored password stays on the server: the form shows this mask in its place and
+        // saves only a password typed over it.
+        protected const string PasswordMask = "********";
+        protected string password = PasswordMask;
+
         protected override async Task OnInitializedAsync()
         {
             await Security.InitializeAsync(AuthenticationStateProvider);
@@ -55,6 +60,7 @@ namespace BraleNex.Pages
         {
             try
             {
+                if (password != PasswordMask) usermst.USER_PSWD = password;
                 var result = await Mark10Sqlexpress04.UpdateUserMst($"{USER_ID}", usermst);
                 DialogService.Close(usermst);
             }

@@ -182,10 +182,13 @@ namespace BraleNex.Tests
             Assert.Contains("S050 Page", await client.GetStringAsync("/S050"));
 
             var edit = context.Render<EditUserMst>(ps => ps.Add(p => p.USER_ID, "new1"));
-            Assert.Equal("secret", edit.Find("input[name=USER_PSWD]").GetAttribute("value"));
+            Assert.DoesNotContain("secret", edit.Markup);
             Fill(edit.Find("form"), ("DEPT_NAME", "Ops"));
             Submit(edit);
-            Assert.Equal("Ops", Find(db => db.UserMsts.Single(u => u.USER_ID == "new1").DEPT_NAME));
+            Assert.Equal(("Ops", "secret"), Find(db => db.UserMsts.Where(u => u.USER_ID == "new1").Select(u => ValueTuple.Create(u.DEPT_NAME, u.USER_PSWD)).Single()));
+            Fill(edit.Find("form"), ("USER_PSWD", "changed"));
+            Submit(edit);
+            Assert.Equal("changed", Find(db => db.UserMsts.Single(u => u.USER_ID == "new1").USER_PSWD));
         }
 
         [Theory]
