@@ -36,11 +36,9 @@ namespace BraleNex.Pages
                 __builder2.AddAttribute(8, "class", "row");
                 __builder2.OpenElement(9, "div");
                 __builder2.AddAttribute(10, "class", "col-md-12");
-                // OpenElement writes a literal Q100RowLvl tag rather than a component, so ROW_NUM
-                // becomes the string attribute "1" on that tag.
-                __builder2.OpenElement(11, "Q100RowLvl");
-                __builder2.AddAttribute(12, "ROW_NUM", "1");
-                __builder2.CloseElement();
+                __builder2.OpenComponent<Q100Row>(11);
+                __builder2.AddAttribute(12, "ROW_NUM", 1);
+                __builder2.CloseComponent();
                 __builder2.CloseElement();
                 __builder2.CloseElement();
             }

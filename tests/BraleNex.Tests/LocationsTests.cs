@@ -208,7 +208,7 @@ namespace BraleNex.Tests
         }
 
         [Fact]
-        public async Task Q100ShowsEachRackRowsStatusesByLevelThenBayAndQ100AAloneIsEmpty()
+        public async Task Q100AndQ100LocMstsShowEachRackRowsStatusesByLevelThenBayAndQ100AAloneIsEmpty()
         {
             app.Save(Loc("Q-1-3-1", 1, 3, 1, "I"), Loc("Q-1-1-1", 1, 1, 1, "S"), Loc("Q-1-2-1", 1, 2, 1, "N"), Loc("Q-1-2-2", 1, 2, 2, "E"), Loc("Q-1-1-2", 1, 1, 2, "D"),
                 Loc("Q-2-2-1", 2, 2, 1, "N"), Loc("Q-2-1-1", 2, 1, 1, "S"));
@@ -222,6 +222,8 @@ namespace BraleNex.Tests
             Assert.Equal(new[] { "2 D E", "1 S N I" }, tables[0].Skip(10));
             Assert.Equal("12", tables[0][0]);
             Assert.Equal("1 S N", tables[1][11]);
+            using var context = app.Render("admin", "Q100");
+            Assert.Contains("<th>1</th><td>S</td><td>N</td><td>I</td>", context.Render<Q100LocMsts>().Markup);
 
             var alone = await client.GetStringAsync("/Q100A");
             Assert.Equal(12, Regex.Matches(alone, "<tr>").Count);
